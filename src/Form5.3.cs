@@ -1,0 +1,1127 @@
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace sboostui
+{
+    public partial class Form5 : Form
+    {
+        /// <summary>
+        /// Deletes, across every folder of drive m:, each file kind whose checklist box is ticked.
+        /// It starts one hidden cmd process per ticked item and waits for it, so only one deletion
+        /// runs at a time. Nothing reads the exit code or output, so a missing drive, a locked file
+        /// or a pattern with no matches leaves no trace here.
+        /// </summary>
+        private void junk_m()
+        {
+            // One ProcessStartInfo serves every item, and only Arguments changes between runs. The
+            // hidden window style, the "cmd" file name and all other settings stay the same for
+            // each deletion.
+            ProcessStartInfo CmdStartInfo = new ProcessStartInfo();
+            // With the default UseShellExecute of .NET Framework, this window style is honoured,
+            // so no console window flashes up for each of the up to 42 deletions.
+            CmdStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            CmdStartInfo.FileName = "cmd";
+
+            // Checklist indexes 0 to 41 are hard-wired to the patterns below, so the list must
+            // hold at least 42 items in this order. GetItemChecked throws
+            // ArgumentOutOfRangeException for an index past the item count. Reordering or
+            // inserting list items silently changes which files get deleted.
+            bool set = checkedListBox1.GetItemChecked(0);
+            if (set == true)
+            {
+                // cmd /C runs the del command and then closes the shell. For del, /F also removes
+                // read-only files, /S searches every subfolder under the drive root, and /Q skips
+                // the confirmation prompt that del would otherwise show for wildcards. No /A
+                // switch is passed, so del skips hidden and system files. The doubled backslash is
+                // C# escaping, so cmd receives "m:\*.swp".
+                CmdStartInfo.Arguments = "/C del  m:\\*.swp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                // WaitForExit blocks the calling thread until this del has walked the whole drive.
+                // On the UI thread the form stops repainting for that time. The wait also ensures
+                // the previous process has ended before Arguments is overwritten for the next
+                // item.
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(1);
+            if (set == true)
+            {
+
+                // $ has no special meaning to cmd, so *.$$$ reaches del unchanged and matches the
+                // literal extension "$$$".
+                CmdStartInfo.Arguments = "/C del  m:\\*.$$$ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(2);
+            if (set == true)
+            {
+
+                // *.~* matches any extension that starts with a tilde, such as "report.~doc" or
+                // "a.~1".
+                CmdStartInfo.Arguments = "/C del  m:\\*.~* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(3);
+            if (set == true)
+            {
+
+                // Underscores pass through unchanged, so this matches the literal extension "___".
+                CmdStartInfo.Arguments = "/C del  m:\\*.___ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(4);
+            if (set == true)
+            {
+
+                // When 8.3 short names exist on the drive, a three-letter extension pattern also
+                // matches longer extensions whose short name ends the same way. For example, *.tmp
+                // can also catch "a.tmpx", whose short name may be "A~1.TMP".
+                CmdStartInfo.Arguments = "/C del  m:\\*.tmp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(5);
+            if (set == true)
+            {
+
+                // *.temp is four letters, so the short-name overlap described for *.tmp does not
+                // extend it. Files ending in ".tmp" are only caught by item 4.
+                CmdStartInfo.Arguments = "/C del  m:\\*.temp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(6);
+            if (set == true)
+            {
+
+                // Dashes are plain characters for both C# and cmd, so the pattern targets the
+                // literal extension "---".
+                CmdStartInfo.Arguments = "/C del  m:\\*.--- /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(7);
+            if (set == true)
+            {
+
+                // ~*.* matches any file whose name starts with a tilde, whatever its extension,
+                // such as "~lock.docx". This can overlap with *.~*; whichever item runs first
+                // removes the shared files, and the later item finds nothing.
+                CmdStartInfo.Arguments = "/C del  m:\\~*.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(8);
+            if (set == true)
+            {
+
+                // Each ? stands for a single character, so *.??~ targets three-character
+                // extensions that end in a tilde, such as "a.bk~".
+                CmdStartInfo.Arguments = "/C del  m:\\*.??~ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(9);
+            if (set == true)
+            {
+
+                // Every file with a .db extension anywhere on the drive is removed when this item
+                // is ticked. The pattern does not look at which folder the file is in.
+                CmdStartInfo.Arguments = "/C del  m:\\*.db /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(10);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.nch /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(11);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.pch /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(12);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.ncb /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(13);
+            if (set == true)
+            {
+
+                // *.ilk is removed from all folders, including those under project directories.
+                CmdStartInfo.Arguments = "/C del  m:\\*.ilk /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(14);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.exp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(15);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.ilc /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(16);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.ild /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(17);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.ils /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(18);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.ilf /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(19);
+            if (set == true)
+            {
+
+                // *.tds is deleted wherever it appears on the drive.
+                CmdStartInfo.Arguments = "/C del  m:\\*.tds /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(20);
+            if (set == true)
+            {
+
+                // A fixed name combined with /S deletes every file of this exact name in any
+                // folder of the drive, not just one at the root.
+                CmdStartInfo.Arguments = "/C del  m:\\iebak.dat /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(21);
+            if (set == true)
+            {
+
+                // ffastun.* keeps the base name fixed and deletes it with any extension, in every
+                // folder.
+                CmdStartInfo.Arguments = "/C del  m:\\ffastun.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(22);
+            if (set == true)
+            {
+
+                // chklist.* likewise fixes the base name and deletes it with any extension, in
+                // every folder.
+                CmdStartInfo.Arguments = "/C del  m:\\chklist.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(23);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.sik /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(24);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.gid /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(25);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.fts /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(26);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.ftg /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(27);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.err /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(28);
+            if (set == true)
+            {
+
+                // *.dmp removes dump files from every folder, including any that sit inside
+                // program folders.
+                CmdStartInfo.Arguments = "/C del  m:\\*.dmp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(29);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.chk /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(30);
+            if (set == true)
+            {
+
+                // The four ? after "file" target names like "file0001._dd". Only the extension
+                // "._dd" is fixed.
+                CmdStartInfo.Arguments = "/C del  m:\\file????._dd /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(31);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.diz /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(32);
+            if (set == true)
+            {
+
+                // *.log is applied to the whole drive tree, so every log file in any folder is
+                // included, not only those in temporary folders.
+                CmdStartInfo.Arguments = "/C del  m:\\*.log /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(33);
+            if (set == true)
+            {
+
+                // *.prv applies to the whole drive tree, the same as every other pattern here.
+                CmdStartInfo.Arguments = "/C del  m:\\*.prv /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(34);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.old /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(35);
+            if (set == true)
+            {
+
+                // *.bak reaches every folder of the drive, so backup copies kept beside the files
+                // they back up are removed as well.
+                CmdStartInfo.Arguments = "/C del  m:\\*.bak /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(36);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\*.nu3 /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(37);
+            if (set == true)
+            {
+
+                // Fixed file name, so with /S every copy of system.1st anywhere on the drive is
+                // deleted.
+                CmdStartInfo.Arguments = "/C del  m:\\system.1st /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(38);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\suhdlog.dat /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(39);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  m:\\modemdet.txt /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(40);
+            if (set == true)
+            {
+
+                // twain???.mtx targets names such as "twain001.mtx". The three ? stand for single
+                // characters.
+                CmdStartInfo.Arguments = "/C del  m:\\twain???.mtx /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(41);
+            if (set == true)
+            {
+
+                // mscreate.dir is the last entry and uses index 41. Adding checklist items means
+                // adding a matching block after this one in all three drive methods.
+                CmdStartInfo.Arguments = "/C del  m:\\mscreate.dir /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// Same sequence as junk_m, applied to drive n:. Index-to-pattern pairs must stay identical
+        /// across junk_m, junk_n and junk_o, or one checkbox would delete different file kinds on
+        /// different drives.
+        /// </summary>
+        private void junk_n()
+        {
+            ProcessStartInfo CmdStartInfo = new ProcessStartInfo();
+            CmdStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            CmdStartInfo.FileName = "cmd";
+
+            // Reads the same checklist as junk_m. A box ticked once therefore applies to every
+            // drive method that gets called.
+            bool set = checkedListBox1.GetItemChecked(0);
+            if (set == true)
+            {
+                // Identical switches to the m: version: /C closes the shell, and /F, /S and /Q
+                // force, recurse and suppress prompts. Hidden and system files are again skipped
+                // because /A is not given.
+                CmdStartInfo.Arguments = "/C del  n:\\*.swp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                // Blocks until this deletion finishes, so the n: items run strictly one after
+                // another, just like the m: items.
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(1);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.$$$ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(2);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.~* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(3);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.___ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(4);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.tmp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(5);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.temp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(6);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.--- /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(7);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\~*.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(8);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.??~ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(9);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.db /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(10);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.nch /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(11);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.pch /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(12);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.ncb /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(13);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.ilk /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(14);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.exp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(15);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.ilc /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(16);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.ild /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(17);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.ils /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(18);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.ilf /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(19);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.tds /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(20);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\iebak.dat /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(21);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\ffastun.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(22);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\chklist.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(23);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.sik /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(24);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.gid /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(25);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.fts /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(26);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.ftg /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(27);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.err /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(28);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.dmp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(29);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.chk /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(30);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\file????._dd /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(31);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.diz /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(32);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.log /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(33);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.prv /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(34);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.old /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(35);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.bak /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(36);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\*.nu3 /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(37);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\system.1st /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(38);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\suhdlog.dat /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(39);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\modemdet.txt /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(40);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  n:\\twain???.mtx /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(41);
+            if (set == true)
+            {
+
+                // The final block for n:, using index 41 like the other two methods.
+                CmdStartInfo.Arguments = "/C del  n:\\mscreate.dir /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// Same sequence as junk_m and junk_n, applied to drive o:. If the drive letter does not
+        /// exist, each cmd only reports an error and exits; no exception reaches this method.
+        /// </summary>
+        private void junk_o()
+        {
+            ProcessStartInfo CmdStartInfo = new ProcessStartInfo();
+            CmdStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            CmdStartInfo.FileName = "cmd";
+
+            // Index 0 maps to *.swp here too. The checklist order fixes the meaning of every index
+            // in all three methods.
+            bool set = checkedListBox1.GetItemChecked(0);
+            if (set == true)
+            {
+                // Only the drive letter differs from the other two methods. Any change to a
+                // pattern here has to be copied to the m: and n: lists to keep one checkbox
+                // meaning the same thing everywhere.
+                CmdStartInfo.Arguments = "/C del  o:\\*.swp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                // Each started cmd is awaited before the next item is checked, so at most one del
+                // is running on o: at any time.
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(1);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.$$$ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(2);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.~* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(3);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.___ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(4);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.tmp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(5);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.temp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(6);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.--- /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(7);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\~*.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(8);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.??~ /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(9);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.db /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(10);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.nch /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(11);
+            if (set == true)
+            {
+                CmdStartInfo.Arguments = "/C del  o:\\*.pch /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(12);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.ncb /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(13);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.ilk /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(14);
+            if (set == true)
+            {
+                CmdStartInfo.Arguments = "/C del  o:\\*.exp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(15);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.ilc /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(16);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.ild /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(17);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.ils /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(18);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.ilf /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(19);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.tds /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(20);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\iebak.dat /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(21);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\ffastun.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(22);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\chklist.* /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(23);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.sik /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(24);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.gid /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(25);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.fts /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(26);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.ftg /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(27);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.err /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(28);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.dmp /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(29);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.chk /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(30);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\file????._dd /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(31);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.diz /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(32);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.log /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(33);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.prv /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(34);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.old /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(35);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.bak /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(36);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\*.nu3 /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(37);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\system.1st /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(38);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\suhdlog.dat /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(39);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\modemdet.txt /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(40);
+            if (set == true)
+            {
+
+                CmdStartInfo.Arguments = "/C del  o:\\twain???.mtx /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+            set = checkedListBox1.GetItemChecked(41);
+            if (set == true)
+            {
+
+                // The final block for o:. Since every item is awaited in turn, the method returns
+                // only after every ticked pattern has walked the whole drive.
+                CmdStartInfo.Arguments = "/C del  o:\\mscreate.dir /F /S /Q";
+                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                Cmd_Pro.WaitForExit();
+            }
+        }
+    }
+}

@@ -1,0 +1,602 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Diagnostics;
+using Microsoft.Win32;
+namespace sboostui
+{
+  public partial class Form5 : System.Windows.Forms.Form
+  {
+      private void junk_file()
+      {
+        // One hidden cmd process is reused for every extension. Only Arguments changes between
+        // runs, so each "del" sees the same window style and executable.
+        ProcessStartInfo rp = new ProcessStartInfo();
+        rp.WindowStyle = ProcessWindowStyle.Hidden;
+        rp.FileName = "cmd";
+        
+        // Each index of checkedListBox1 is tied to one fixed pattern below, so reordering or
+        // inserting items in that list silently changes which files get deleted.
+        if (checkedListBox1.GetItemChecked(0) == true)
+        {
+            // cmd expands %systemdrive% itself. /S recurses into every subfolder, /F also removes
+            // read-only files, and /Q suppresses the wildcard confirmation prompt that would
+            // otherwise hang the hidden window.
+            rp.Arguments = "/C del %systemdrive%\\*.swp /F /S /Q";
+            Process process = Process.Start(rp);
+            // WaitForExit keeps the deletions strictly one after another and keeps the progress
+            // bar in step with the work. It also blocks the UI thread until the command finishes.
+            process.WaitForExit();
+        }
+        // The bar advances by 2 after every item whether or not it was checked, so progress tracks
+        // list position rather than work done.
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(1) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.$$$ /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(2) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.~* /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(3) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.___ /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(4) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.tmp /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(5) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.temp /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(6) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.--- /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(7) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\~*.* /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        // Items 7 and 8 share a single progress step, with no increment between them. The 41 steps
+        // add 82 to the starting 2, so the bar reaches at most 84 here.
+        if (checkedListBox1.GetItemChecked(8) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.??~ /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(9) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.db /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(10) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.nch /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(11) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.pch /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(12) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.ncb /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(13) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.ilk /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(14) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.exp /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(15) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.ilc /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(16) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.ild /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(17) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.ils /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(18) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.ilf /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(19) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.tds /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(20) == true)
+        {
+            // This pattern and the other fixed names below match exact file names rather than
+            // extensions. With /S, every copy under the system drive is still removed.
+            rp.Arguments = "/C del %systemdrive%\\iebak.dat /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(21) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\ffastun.* /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(22) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\chklist.* /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(23) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.sik /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(24) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.gid /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(25) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.fts /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(26) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.ftg /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(27) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.err /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(28) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.dmp /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(29) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.chk /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(30) == true)
+        {
+            // ? matches exactly one character in these file names, as in twain???.mtx further
+            // down.
+            rp.Arguments = "/C del %systemdrive%\\file????._dd /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(31) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.diz /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(32) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.log /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(33) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.prv /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(34) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.old /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(35) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.bak /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(36) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\*.nu3 /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(37) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\system.1st /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(38) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\suhdlog.dat /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(39) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\modemdet.txt /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(40) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\twain???.mtx /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+        if (checkedListBox1.GetItemChecked(41) == true)
+        {
+            rp.Arguments = "/C del %systemdrive%\\mscreate.dir /F /S /Q";
+            Process process = Process.Start(rp);
+            process.WaitForExit();
+        }
+        progressBar1.Value = progressBar1.Value + 2;
+
+            }
+        /// <summary>
+        /// Walks the drive list by selecting each entry in turn, because listBox1.Text returns the
+        /// text of the selected item. This steals the list's selection and only works while the
+        /// list is in a single-selection mode.
+        /// </summary>
+        private void selected_drives()
+        {
+            for (int ivar = 0; ivar < listBox1.Items.Count; ivar++)
+            {
+                listBox1.SetSelected(ivar, true);
+                string stri = listBox1.Text;
+                // The comparison is exact, so only strings shaped like "C:\" match. The entries
+                // come from DriveInfo.ToString in Form5_Load, which yields that form. Any other
+                // text is skipped without notice.
+                if (stri == @"C:\")
+                {
+                    junk_C();
+                }
+                if (stri == @"D:\")
+                {
+                    junk_D();
+                }
+                if (stri == @"E:\")
+                {
+                    junk_e();
+                }
+                if (stri == @"F:\")
+                {
+                    junk_f();
+                }
+                if (stri == @"G:\")
+                {
+                    junk_g();
+                }
+                if (stri == @"H:\")
+                {
+                    junk_h();
+                }
+                if (stri == @"I:\")
+                {
+                    junk_i();
+                }
+                if (stri == @"J:\")
+                {
+                    junk_j();
+                }
+                if (stri == @"K:\")
+                {
+                    junk_k();
+                }
+                if (stri == @"L:\")
+                {
+                    junk_l();
+                }
+                if (stri == @"M:\")
+                {
+                    junk_m();
+                }
+                if (stri == @"N:\")
+                {
+                    junk_n();
+                }
+                if (stri == @"O:\")
+                {
+                    junk_o();
+                }
+                if (stri == @"P:\")
+                {
+                    junk_p();
+                }
+                if (stri == @"Q:\")
+                {
+                    junk_q();
+                }
+                if (stri == @"R:\")
+                {
+                    junk_r();
+                }
+                if (stri == @"S:\")
+                {
+                    junk_s();
+                }
+                if (stri == @"T:\")
+                {
+                    junk_t();
+                }
+                if (stri == @"U:\")
+                {
+                    junk_u();
+                }
+                if (stri == @"V:\")
+                {
+                    junk_v();
+                }
+                if (stri == @"W:\")
+                {
+                    junk_w();
+                }
+                if (stri == @"X:\")
+                {
+                    junk_x();
+                }
+                if (stri == @"Y:\")
+                {
+                    junk_y();
+                }
+                if (stri == @"Z:\")
+                {
+                    junk_z();
+                }
+            }
+        }
+        /// <summary>
+        /// Runs the whole clean synchronously on the UI thread, then closes the form, which reopens
+        /// Form1 through Form5_FormClosed.
+        /// </summary>
+        public void button1_Click(object sender, System.EventArgs e)
+        {
+            CheckedListBox.CheckedItemCollection stri1 =this.checkedListBox1.CheckedItems;
+            CheckedListBox.CheckedItemCollection stri2 =this.checkedListBox2.CheckedItems;
+            object [] ivar = new object[stri2.Count];
+            // Checked drives are appended to listBox1 and never cleared. Each click therefore adds
+            // the drives again, and a repeated drive is processed once per copy.
+            for (int jvar = 0; jvar < stri2.Count; jvar++)
+            {
+                listBox1.Items.Add(stri2[jvar]); 
+            }
+            // hidder is set only by button2_Click, so the form hides only after the drive picker
+            // has been opened.
+            if (hidder == 1)
+            {
+                this.Hide();
+            }
+            // checkedListBoxnull turns 1 on any selection change or select-all toggle, including
+            // unchecking. It therefore shows only that the user touched the list, not that any
+            // item is checked.
+            if (checkedListBoxnull == 0)
+            {
+                 MessageBox.Show("Select Extention You Whant To Delete!", "sBoost", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                // Inputs are disabled before the work so that the checks read by junk_file cannot
+                // change midway.
+                this.checkBox1.Enabled = false;
+                this.checkedListBox1.Enabled = false;
+                this.button1.Enabled = false;
+                this.progressBar1.Visible = true;
+                // Starts at 2 so that the 41 steps in junk_file end at 84 and the top-up below
+                // fills the rest.
+                this.progressBar1.Value = 2;
+                this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+                junk_file();
+                selected_drives();
+                // The remainder brings the bar exactly to 100. For example, 100 - 84 = 16 when
+                // nothing in selected_drives moved it.
+                int he = 100 - progressBar1.Value;
+                this.checkBox1.Enabled = true;
+                this.checkedListBox1.Enabled = true;
+                this.button1.Enabled = true;
+                this.progressBar1.Value = this.progressBar1.Value + he;
+                this.progressBar1.Visible = false;
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+                MessageBox.Show("Your Junk Cleaned Successfully!","sBoost");
+                // Closing raises FormClosed, which creates and shows a fresh Form1.
+                this.Close();
+            }
+
+        }
+        /// <summary>
+        /// Marks the extension list as touched, even when the box is being unchecked.
+        /// </summary>
+        private void checkBox1_CheckedChanged(object sender,EventArgs e)
+        {
+            checkedListBoxnull = 1;
+            if (this.checkBox1.Checked == true)
+            {
+                // SetItemChecked raises ItemCheck for each item but not SelectedIndexChanged, so
+                // checkedListBoxnull is set above rather than there.
+                for (int ivar = 0; ivar < checkedListBox1.Items.Count; ivar++)
+                {
+                    checkedListBox1.SetItemChecked(ivar, true);
+                }
+            }
+            else
+            {
+                for (int ivar = 0; ivar < checkedListBox1.Items.Count; ivar++)
+                {
+                    checkedListBox1.SetItemChecked(ivar, false);
+                }
+            }
+        }
+        /// <summary>
+        /// Every close, including the one after a successful clean, opens a new Form1 instance.
+        /// </summary>
+        private void Form5_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+        {
+            Form1 new2 = new Form1();
+            new2.Show();
+        }
+        private void Form5_Load(object sender, System.EventArgs e)
+        {
+            // Two enumerations are used so that all fixed drives appear before all removable ones.
+            // Network, optical and other drive types are never offered.
+            DriveInfo[] str1 = System.IO.DriveInfo.GetDrives();
+            DriveInfo[] str2 = System.IO.DriveInfo.GetDrives();
+            foreach (DriveInfo drive in str1)
+            {
+                if (drive.DriveType == DriveType.Fixed)
+                {
+                    // DriveInfo.ToString returns the root name, such as "C:\", which is the exact
+                    // text selected_drives compares against.
+                    this.checkedListBox2.Items.Add(drive.ToString());
+                }
+            }
+            foreach (DriveInfo drive in str2)
+            {
+                if (drive.DriveType == DriveType.Removable)
+                {
+                    this.checkedListBox2.Items.Add(drive.ToString());
+                }
+            }
+        }
+        private void button2_Click(object sender, System.EventArgs e)
+        {
+            // Opening the drive picker arms the hide in button1_Click.
+            hidder = 1;
+            this.checkedListBox2.Visible = true;
+            this.checkedListBox3.Visible = true;
+        }
+        /// <summary>
+        /// Moving the mouse over the extension list or the form hides both drive lists again.
+        /// </summary>
+        private void checkedListBox1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            this.checkedListBox2.Visible = false;
+            this.checkedListBox3.Visible = false;
+        }
+        private void Form5_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            this.checkedListBox2.Visible = false;
+            this.checkedListBox3.Visible = false;
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+        }
+        /// <summary>
+        /// Item 0 of checkedListBox3 acts as a select-all switch for the drives. It reads the
+        /// checked state on selection change, so the state read is the one already committed by the
+        /// click.
+        /// </summary>
+        private void checkedListBox3_SelectedIndexChanged(object sender,EventArgs e)
+        {
+            if(checkedListBox3.GetItemChecked(0)==true)
+            {
+            for (int ivar = 0; ivar < checkedListBox2.Items.Count; ivar++)
+                {
+                    checkedListBox2.SetItemChecked(ivar, true);
+                }
+            }
+            else
+            {
+                for (int ivar = 0; ivar < checkedListBox2.Items.Count; ivar++)
+                {
+                    checkedListBox2.SetItemChecked(ivar, false);
+                }
+            }
+        }
+        private void checkedListBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            checkedListBoxnull = 1;
+        }
+   }
+}
