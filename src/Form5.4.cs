@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.PowerPacks;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

@@ -4,6 +4,343 @@ namespace sboostui
 {
     public partial class Form5 : Form
     {
+        // Set to 1 by button2_Click once the drive lists have been opened.
+        int hidder = 0;
+        // Set to 1 once the extension list has been touched.
+        int checkedListBoxnull = 0;
+
+        public Form5()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// junk_C runs the same index-to-pattern table as junk_D on c:\, for a C: ticked in the
+        /// drive list.
+        /// </summary>
+        private void junk_C()
+        {
+
+            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
+            startInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+            startInfo.FileName = "cmd";
+            System.Diagnostics.Process proc;
+
+            if (checkedListBox1.GetItemChecked(0))
+            {
+                startInfo.Arguments = "/C del  c:\\*.swp /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(1))
+            {
+                startInfo.Arguments = "/C del  c:\\*.$$$ /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(2))
+            {
+                startInfo.Arguments = "/C del  c:\\*.~* /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(3))
+            {
+                startInfo.Arguments = "/C del  c:\\*.___ /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(4))
+            {
+                startInfo.Arguments = "/C del  c:\\*.tmp /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(5))
+            {
+                startInfo.Arguments = "/C del  c:\\*.temp /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(6))
+            {
+                startInfo.Arguments = "/C del  c:\\*.--- /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(7))
+            {
+                startInfo.Arguments = "/C del  c:\\~*.* /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(8))
+            {
+                startInfo.Arguments = "/C del  c:\\*.??~ /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+            if (checkedListBox1.GetItemChecked(9))
+            {
+                startInfo.Arguments = "/C del  c:\\*.db /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(10))
+            {
+                startInfo.Arguments = "/C del  c:\\*.nch /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(11))
+            {
+                startInfo.Arguments = "/C del  c:\\*.pch /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(12))
+            {
+                startInfo.Arguments = "/C del  c:\\*.ncb /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+            if (checkedListBox1.GetItemChecked(13))
+            {
+                startInfo.Arguments = "/C del  c:\\*.ilk /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(14))
+            {
+                startInfo.Arguments = "/C del  c:\\*.exp /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(15))
+            {
+                startInfo.Arguments = "/C del  c:\\*.ilc /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(16))
+            {
+                startInfo.Arguments = "/C del  c:\\*.ild /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(17))
+            {
+                startInfo.Arguments = "/C del  c:\\*.ils /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(18))
+            {
+                startInfo.Arguments = "/C del  c:\\*.ilf /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(19))
+            {
+                startInfo.Arguments = "/C del  c:\\*.tds /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(20))
+            {
+                startInfo.Arguments = "/C del  c:\\iebak.dat /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(21))
+            {
+                startInfo.Arguments = "/C del  c:\\ffastun.* /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(22))
+            {
+                startInfo.Arguments = "/C del  c:\\chklist.* /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(23))
+            {
+                startInfo.Arguments = "/C del  c:\\*.sik /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(24))
+            {
+                startInfo.Arguments = "/C del  c:\\*.gid /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(25))
+            {
+                startInfo.Arguments = "/C del  c:\\*.fts /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(26))
+            {
+                startInfo.Arguments = "/C del  c:\\*.ftg /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(27))
+            {
+                startInfo.Arguments = "/C del  c:\\*.err /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(28))
+            {
+                startInfo.Arguments = "/C del  c:\\*.dmp /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(29))
+            {
+                startInfo.Arguments = "/C del  c:\\*.chk /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(30))
+            {
+                startInfo.Arguments = "/C del  c:\\file????._dd /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(31))
+            {
+                startInfo.Arguments = "/C del  c:\\*.diz /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+            if (checkedListBox1.GetItemChecked(32))
+            {
+                startInfo.Arguments = "/C del  c:\\*.log /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(33))
+            {
+                startInfo.Arguments = "/C del  c:\\*.prv /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+            if (checkedListBox1.GetItemChecked(34))
+            {
+                startInfo.Arguments = "/C del  c:\\*.old /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(35))
+            {
+                startInfo.Arguments = "/C del  c:\\*.bak /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+            if (checkedListBox1.GetItemChecked(36))
+            {
+                startInfo.Arguments = "/C del  c:\\*.nu3 /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+             if (checkedListBox1.GetItemChecked(37))
+             {
+                 startInfo.Arguments = "/C del  c:\\system.1st /F /S /Q";
+                 proc = System.Diagnostics.Process.Start(startInfo);
+                 proc.WaitForExit();
+             }
+
+            if (checkedListBox1.GetItemChecked(38))
+            {
+                startInfo.Arguments = "/C del  c:\\suhdlog.dat /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(39))
+            {
+                startInfo.Arguments = "/C del  c:\\modemdet.txt /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(40))
+            {
+                startInfo.Arguments = "/C del  c:\\twain???.mtx /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+
+            }
+
+            if (checkedListBox1.GetItemChecked(41))
+            {
+                startInfo.Arguments = "/C del  c:\\mscreate.dir /F /S /Q";
+                proc = System.Diagnostics.Process.Start(startInfo);
+                proc.WaitForExit();
+            }
+
+        }
+
         /// <summary>
         /// junk_D runs one del per ticked entry of checkedListBox1, on D: only. Each item index is
         /// tied to a fixed pattern, so the items in checkedListBox1 must keep this order. Moving an
