@@ -1031,7 +1031,6 @@ namespace sboostui
             // 
             this.checkedListBox3.CheckOnClick = true;
             this.checkedListBox3.FormattingEnabled = true;
-            this.checkedListBox3.IntegralHeight = false;
             this.checkedListBox3.Items.AddRange(new object[] {
             "All Drives"});
             this.checkedListBox3.Location = new System.Drawing.Point(270, 135);

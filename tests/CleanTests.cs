@@ -27,7 +27,7 @@ namespace sboostui.Tests
         }
 
         /// <summary>A new folder holding one empty folder for each given drive letter.</summary>
-        public static string Drives(params string[] letters)
+        static string Drives(params string[] letters)
         {
             string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             foreach (string letter in letters)
@@ -49,6 +49,23 @@ namespace sboostui.Tests
         {
             return Directory.GetFiles(root, "*", SearchOption.AllDirectories)
                 .Select(f => f.Substring(root.Length + 1).Replace('\\', '/')).OrderBy(f => f).ToArray();
+        }
+
+        [Fact]
+        public void CleanWithUntouchedPatternListOnlyAsksForAPattern()
+        {
+            string drives = Drives("c");
+            Touch(Path.Combine(drives, "c"), "a.tmp");
+            Environment.SetEnvironmentVariable("CMD_DRIVES", drives);
+            // Ticked by code, not by the user: the list counts as untouched.
+            Forms.Find<CheckedListBox>(cleaner, "checkedListBox1").SetItemChecked(4, true);
+
+            var shown = Forms.MessagesDuring(() => Forms.Find<Button>(cleaner, "button1").PerformClick());
+
+            Assert.Equal(new[] { "sBoost|Select Extention You Whant To Delete!" }, shown);
+            Assert.True(File.Exists(Path.Combine(drives, "c", "a.tmp")));
+            Assert.True(cleaner.Visible);
+            Assert.Empty(Forms.Open<Form1>());
         }
 
         [Fact]

@@ -22,23 +22,6 @@ namespace sboostui.Tests
         }
 
         [Fact]
-        public void CleanWithUntouchedPatternListOnlyAsksForAPattern()
-        {
-            string drives = CleanTests.Drives("c");
-            File.WriteAllText(Path.Combine(drives, "c", "a.tmp"), "");
-            Environment.SetEnvironmentVariable("CMD_DRIVES", drives);
-            // Ticked by code, not by the user: the list counts as untouched.
-            Forms.Find<CheckedListBox>(cleaner, "checkedListBox1").SetItemChecked(4, true);
-
-            var shown = Forms.MessagesDuring(() => Forms.Find<Button>(cleaner, "button1").PerformClick());
-
-            Assert.Equal(new[] { "sBoost|Select Extention You Whant To Delete!" }, shown);
-            Assert.True(File.Exists(Path.Combine(drives, "c", "a.tmp")));
-            Assert.True(cleaner.Visible);
-            Assert.Empty(Forms.Open<Form1>());
-        }
-
-        [Fact]
         public void SelectAllTicksEveryPatternAndUntickingClearsThem()
         {
             CheckBox selectAll = Forms.Find<CheckBox>(cleaner, "checkBox1");
