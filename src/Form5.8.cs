@@ -452,21 +452,21 @@ namespace sboostui
             {
                 listBox1.Items.Add(stri2[jvar]); 
             }
-            // hidder is set only by button2_Click, so the form hides only after the drive picker
-            // has been opened.
-            if (hidder == 1)
-            {
-                this.Hide();
-            }
             // checkedListBoxnull turns 1 on any selection change or select-all toggle, including
-            // unchecking. It therefore shows only that the user touched the list, not that any
-            // item is checked.
-            if (checkedListBoxnull == 0)
+            // unchecking. It therefore shows only that the user touched the list; stri1 tells
+            // whether any item is checked.
+            if (checkedListBoxnull == 0 || stri1.Count == 0)
             {
                  MessageBox.Show("Select Extention You Whant To Delete!", "sBoost", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
+                // hidder is set only by button2_Click, so the form hides only after the drive
+                // picker has been opened, and only for a clean that goes ahead.
+                if (hidder == 1)
+                {
+                    this.Hide();
+                }
                 // Inputs are disabled before the work so that the checks read by junk_file cannot
                 // change midway.
                 this.checkBox1.Enabled = false;

@@ -66,6 +66,13 @@ namespace sboostui.Tests
             Assert.True(File.Exists(Path.Combine(drives, "c", "a.tmp")));
             Assert.True(cleaner.Visible);
             Assert.Empty(Forms.Open<Form1>());
+
+            // The same with the drive picker opened: the cleaner stays in view.
+            Forms.Find<Button>(cleaner, "button2").PerformClick();
+            shown = Forms.MessagesDuring(() => Forms.Find<Button>(cleaner, "button1").PerformClick());
+
+            Assert.Equal(new[] { "sBoost|Select Extention You Whant To Delete!" }, shown);
+            Assert.True(cleaner.Visible);
         }
 
         [Fact]
