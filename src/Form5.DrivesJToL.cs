@@ -1,6 +1,4 @@
 using System.Diagnostics;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 namespace sboostui
 {

@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Windows.Forms;
-using System.ServiceProcess;
 
 
 namespace sboostui

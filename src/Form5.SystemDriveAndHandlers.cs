@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
-using Microsoft.Win32;
 namespace sboostui
 {
   public partial class Form5 : System.Windows.Forms.Form
