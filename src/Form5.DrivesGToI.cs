@@ -18,14 +18,14 @@ namespace sboostui
             // One ProcessStartInfo serves every step, and only Arguments changes before each
             // Start. The hidden window style and the cmd target therefore stay the same for all 42
             // patterns.
-            ProcessStartInfo p = new ProcessStartInfo();
-            p.WindowStyle = ProcessWindowStyle.Hidden;
+            ProcessStartInfo startInfo = new ProcessStartInfo();
+            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
             // cmd has to be the program because del is built into the command interpreter, not a
             // separate executable. "/C" makes cmd exit as soon as del finishes, and that exit is
             // what lets WaitForExit return.
-            p.FileName = "cmd";
+            startInfo.FileName = "cmd";
 
-            Process pro;
+            Process process;
 
             // R1 holds the unchecked state, so the block below runs only when item 0 is ticked.
             // Every later step reuses R1 the same way for its own index.
@@ -36,25 +36,25 @@ namespace sboostui
                 // removes read-only files, and /Q turns off the confirmation prompt. The window is
                 // hidden, so any prompt could not be answered and WaitForExit would wait on it
                 // indefinitely.
-                p.Arguments = "/C del  g:\\*.swp /F /S /Q";
+                startInfo.Arguments = "/C del  g:\\*.swp /F /S /Q";
                 // With the default UseShellExecute, which is true on .NET Framework, the Hidden
                 // window style is honoured. If cmd cannot be started, Process.Start throws
                 // Win32Exception, and none of the later steps in this method run.
-                pro = System.Diagnostics.Process.Start(p);
+                process = System.Diagnostics.Process.Start(startInfo);
                 // Blocks the calling thread until this del has walked the whole drive, so the
                 // steps never overlap. The method returns only after the last ticked pattern is
                 // done. The exit code is not read, so a pattern with no matches, or a drive letter
                 // that is not present, simply leads to the next step.
-                pro.WaitForExit();
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(1);
             if (!R1)
             {
                 // $ has no special meaning to cmd, so *.$$$ matches the literal extension $$$. The
                 // same holds for *.___ and *.--- below.
-                p.Arguments = "/C del  g:\\*.$$$ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.$$$ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(2);
             if (!R1)
@@ -63,16 +63,16 @@ namespace sboostui
                 // at item 7 instead matches names that begin with one. A file like ~a.~b fits both
                 // patterns; this step runs first and removes it, so the later step just finds
                 // nothing.
-                p.Arguments = "/C del  g:\\*.~* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.~* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(3);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.___ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.___ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(4);
             if (!R1)
@@ -81,116 +81,116 @@ namespace sboostui
                 // them. A three-letter pattern such as *.tmp then catches longer extensions that
                 // start with those letters, e.g. data.tmpx, whose short name is DATA~1.TMP. The
                 // same widening applies to every other three-letter pattern in this method.
-                p.Arguments = "/C del  g:\\*.tmp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.tmp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(5);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.temp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.temp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(6);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.--- /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.--- /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(7);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\~*.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\~*.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(8);
             if (!R1)
             {
                 // The two question marks plus a final tilde cover three-character extensions
                 // ending in ~, e.g. notes.tx~.
-                p.Arguments = "/C del  g:\\*.??~ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.??~ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(9);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.db /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.db /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(10);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.nch /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.nch /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(11);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.pch /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.pch /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(12);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.ncb /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.ncb /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(13);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.ilk /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.ilk /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(14);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.exp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.exp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(15);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.ilc /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.ilc /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(16);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.ild /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.ild /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(17);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.ils /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.ils /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(18);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.ilf /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.ilf /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(19);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.tds /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.tds /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(20);
             if (!R1)
@@ -198,158 +198,158 @@ namespace sboostui
                 // A literal file name combined with /S removes every file of that name in any
                 // folder on the drive, not just the root. The same applies to ffastun.*,
                 // chklist.*, system.1st, suhdlog.dat, modemdet.txt and mscreate.dir below.
-                p.Arguments = "/C del  g:\\iebak.dat /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\iebak.dat /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(21);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\ffastun.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\ffastun.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(22);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\chklist.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\chklist.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(23);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.sik /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.sik /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(24);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.gid /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.gid /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(25);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.fts /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.fts /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(26);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.ftg /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.ftg /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(27);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.err /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.err /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(28);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.dmp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.dmp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(29);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.chk /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.chk /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(30);
             if (!R1)
             {
                 // Each ? stands for one character position, as in file0001._dd.
-                p.Arguments = "/C del  g:\\file????._dd /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\file????._dd /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(31);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.diz /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.diz /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(32);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.log /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.log /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(33);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.prv /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.prv /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(34);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.old /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.old /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(35);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.bak /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.bak /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(36);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\*.nu3 /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\*.nu3 /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(37);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\system.1st /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\system.1st /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(38);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\suhdlog.dat /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\suhdlog.dat /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(39);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\modemdet.txt /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\modemdet.txt /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(40);
             if (!R1)
             {
                 // Example match: twain001.mtx, with the three ? filled by 001.
-                p.Arguments = "/C del  g:\\twain???.mtx /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\twain???.mtx /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(41);
             if (!R1)
             {
-                p.Arguments = "/C del  g:\\mscreate.dir /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  g:\\mscreate.dir /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
         }
 
@@ -360,309 +360,309 @@ namespace sboostui
         /// </summary>
         private void junk_h()
         {
-            ProcessStartInfo p = new ProcessStartInfo();
-            p.WindowStyle = ProcessWindowStyle.Hidden;
-            p.FileName = "cmd";
+            ProcessStartInfo startInfo = new ProcessStartInfo();
+            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            startInfo.FileName = "cmd";
 
-            Process pro;
+            Process process;
 
             bool R1 = !checkedListBox1.GetItemChecked(0);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.swp /F /S /Q";
+                startInfo.Arguments = "/C del  h:\\*.swp /F /S /Q";
                 // Waits as in junk_g, so drive H is fully scanned for one pattern before the next
                 // pattern starts.
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(1);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.$$$ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.$$$ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(2);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.~* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.~* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(3);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.___ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.___ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(4);
             if (!R1)
             {
                 // Short-name matching widens this three-letter pattern on drive H the same way as
                 // in junk_g.
-                p.Arguments = "/C del  h:\\*.tmp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.tmp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(5);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.temp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.temp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(6);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.--- /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.--- /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(7);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\~*.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\~*.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(8);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.??~ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.??~ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(9);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.db /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.db /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(10);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.nch /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.nch /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(11);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.pch /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.pch /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(12);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.ncb /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.ncb /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(13);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.ilk /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.ilk /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(14);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.exp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.exp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(15);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.ilc /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.ilc /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(16);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.ild /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.ild /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(17);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.ils /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.ils /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(18);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.ilf /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.ilf /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(19);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.tds /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.tds /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(20);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\iebak.dat /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\iebak.dat /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(21);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\ffastun.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\ffastun.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(22);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\chklist.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\chklist.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(23);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.sik /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.sik /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(24);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.gid /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.gid /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(25);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.fts /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.fts /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(26);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.ftg /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.ftg /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(27);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.err /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.err /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(28);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.dmp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.dmp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(29);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.chk /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.chk /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(30);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\file????._dd /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\file????._dd /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(31);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.diz /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.diz /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(32);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.log /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.log /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(33);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.prv /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.prv /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(34);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.old /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.old /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(35);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.bak /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.bak /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(36);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\*.nu3 /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\*.nu3 /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(37);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\system.1st /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\system.1st /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(38);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\suhdlog.dat /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\suhdlog.dat /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(39);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\modemdet.txt /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\modemdet.txt /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(40);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\twain???.mtx /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\twain???.mtx /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(41);
             if (!R1)
             {
-                p.Arguments = "/C del  h:\\mscreate.dir /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  h:\\mscreate.dir /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
         }
 
@@ -673,305 +673,305 @@ namespace sboostui
         /// </summary>
         private void junk_i()
         {
-            ProcessStartInfo p = new ProcessStartInfo();
-            p.WindowStyle = ProcessWindowStyle.Hidden;
-            p.FileName = "cmd";
+            ProcessStartInfo startInfo = new ProcessStartInfo();
+            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            startInfo.FileName = "cmd";
 
-            Process pro;
+            Process process;
 
             bool R1 = !checkedListBox1.GetItemChecked(0);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.swp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.swp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(1);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.$$$ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.$$$ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(2);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.~* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.~* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(3);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.___ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.___ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(4);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.tmp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.tmp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(5);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.temp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.temp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(6);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.--- /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.--- /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(7);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\~*.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\~*.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(8);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.??~ /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.??~ /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(9);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.db /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.db /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(10);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.nch /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.nch /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(11);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.pch /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.pch /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(12);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.ncb /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.ncb /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(13);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.ilk /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.ilk /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(14);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.exp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.exp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(15);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.ilc /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.ilc /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(16);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.ild /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.ild /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(17);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.ils /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.ils /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(18);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.ilf /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.ilf /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(19);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.tds /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.tds /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(20);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\iebak.dat /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\iebak.dat /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(21);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\ffastun.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\ffastun.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(22);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\chklist.* /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\chklist.* /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(23);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.sik /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.sik /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(24);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.gid /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.gid /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(25);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.fts /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.fts /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(26);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.ftg /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.ftg /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(27);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.err /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.err /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(28);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.dmp /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.dmp /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(29);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.chk /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.chk /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(30);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\file????._dd /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\file????._dd /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(31);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.diz /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.diz /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(32);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.log /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.log /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(33);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.prv /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.prv /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(34);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.old /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.old /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(35);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.bak /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.bak /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(36);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\*.nu3 /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\*.nu3 /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(37);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\system.1st /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\system.1st /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(38);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\suhdlog.dat /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\suhdlog.dat /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(39);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\modemdet.txt /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\modemdet.txt /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(40);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\twain???.mtx /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\twain???.mtx /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
             R1 = !checkedListBox1.GetItemChecked(41);
             if (!R1)
             {
-                p.Arguments = "/C del  i:\\mscreate.dir /F /S /Q";
-                pro = System.Diagnostics.Process.Start(p);
-                pro.WaitForExit();
+                startInfo.Arguments = "/C del  i:\\mscreate.dir /F /S /Q";
+                process = System.Diagnostics.Process.Start(startInfo);
+                process.WaitForExit();
             }
         }
     }

@@ -16,11 +16,11 @@ namespace sboostui
             // One ProcessStartInfo serves every item, and only Arguments changes between runs. The
             // hidden window style, the "cmd" file name and all other settings stay the same for
             // each deletion.
-            ProcessStartInfo CmdStartInfo = new ProcessStartInfo();
+            ProcessStartInfo startInfo = new ProcessStartInfo();
             // With the default UseShellExecute of .NET Framework, this window style is honoured,
             // so no console window flashes up for each of the up to 42 deletions.
-            CmdStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            CmdStartInfo.FileName = "cmd";
+            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            startInfo.FileName = "cmd";
 
             // Checklist indexes 0 to 41 are hard-wired to the patterns below, so the list must
             // hold at least 42 items in this order. GetItemChecked throws
@@ -34,13 +34,13 @@ namespace sboostui
                 // the confirmation prompt that del would otherwise show for wildcards. No /A
                 // switch is passed, so del skips hidden and system files. The doubled backslash is
                 // C# escaping, so cmd receives "m:\*.swp".
-                CmdStartInfo.Arguments = "/C del  m:\\*.swp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                startInfo.Arguments = "/C del  m:\\*.swp /F /S /Q";
+                Process process = Process.Start(startInfo);
                 // WaitForExit blocks the calling thread until this del has walked the whole drive.
                 // On the UI thread the form stops repainting for that time. The wait also ensures
                 // the previous process has ended before Arguments is overwritten for the next
                 // item.
-                Cmd_Pro.WaitForExit();
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(1);
             if (set == true)
@@ -48,9 +48,9 @@ namespace sboostui
 
                 // $ has no special meaning to cmd, so *.$$$ reaches del unchanged and matches the
                 // literal extension "$$$".
-                CmdStartInfo.Arguments = "/C del  m:\\*.$$$ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.$$$ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(2);
             if (set == true)
@@ -58,18 +58,18 @@ namespace sboostui
 
                 // *.~* matches any extension that starts with a tilde, such as "report.~doc" or
                 // "a.~1".
-                CmdStartInfo.Arguments = "/C del  m:\\*.~* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.~* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(3);
             if (set == true)
             {
 
                 // Underscores pass through unchanged, so this matches the literal extension "___".
-                CmdStartInfo.Arguments = "/C del  m:\\*.___ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.___ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(4);
             if (set == true)
@@ -78,9 +78,9 @@ namespace sboostui
                 // When 8.3 short names exist on the drive, a three-letter extension pattern also
                 // matches longer extensions whose short name ends the same way. For example, *.tmp
                 // can also catch "a.tmpx", whose short name may be "A~1.TMP".
-                CmdStartInfo.Arguments = "/C del  m:\\*.tmp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.tmp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(5);
             if (set == true)
@@ -88,9 +88,9 @@ namespace sboostui
 
                 // *.temp is four letters, so the short-name overlap described for *.tmp does not
                 // extend it. Files ending in ".tmp" are only caught by item 4.
-                CmdStartInfo.Arguments = "/C del  m:\\*.temp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.temp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(6);
             if (set == true)
@@ -98,9 +98,9 @@ namespace sboostui
 
                 // Dashes are plain characters for both C# and cmd, so the pattern targets the
                 // literal extension "---".
-                CmdStartInfo.Arguments = "/C del  m:\\*.--- /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.--- /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(7);
             if (set == true)
@@ -109,9 +109,9 @@ namespace sboostui
                 // ~*.* matches any file whose name starts with a tilde, whatever its extension,
                 // such as "~lock.docx". This can overlap with *.~*; whichever item runs first
                 // removes the shared files, and the later item finds nothing.
-                CmdStartInfo.Arguments = "/C del  m:\\~*.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\~*.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(8);
             if (set == true)
@@ -119,9 +119,9 @@ namespace sboostui
 
                 // Each ? stands for a single character, so *.??~ targets three-character
                 // extensions that end in a tilde, such as "a.bk~".
-                CmdStartInfo.Arguments = "/C del  m:\\*.??~ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.??~ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(9);
             if (set == true)
@@ -129,91 +129,91 @@ namespace sboostui
 
                 // Every file with a .db extension anywhere on the drive is removed when this item
                 // is ticked. The pattern does not look at which folder the file is in.
-                CmdStartInfo.Arguments = "/C del  m:\\*.db /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.db /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(10);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.nch /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.nch /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(11);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.pch /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.pch /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(12);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.ncb /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.ncb /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(13);
             if (set == true)
             {
 
                 // *.ilk is removed from all folders, including those under project directories.
-                CmdStartInfo.Arguments = "/C del  m:\\*.ilk /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.ilk /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(14);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.exp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.exp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(15);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.ilc /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.ilc /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(16);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.ild /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.ild /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(17);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.ils /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.ils /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(18);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.ilf /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.ilf /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(19);
             if (set == true)
             {
 
                 // *.tds is deleted wherever it appears on the drive.
-                CmdStartInfo.Arguments = "/C del  m:\\*.tds /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.tds /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(20);
             if (set == true)
@@ -221,9 +221,9 @@ namespace sboostui
 
                 // A fixed name combined with /S deletes every file of this exact name in any
                 // folder of the drive, not just one at the root.
-                CmdStartInfo.Arguments = "/C del  m:\\iebak.dat /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\iebak.dat /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(21);
             if (set == true)
@@ -231,9 +231,9 @@ namespace sboostui
 
                 // ffastun.* keeps the base name fixed and deletes it with any extension, in every
                 // folder.
-                CmdStartInfo.Arguments = "/C del  m:\\ffastun.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\ffastun.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(22);
             if (set == true)
@@ -241,49 +241,49 @@ namespace sboostui
 
                 // chklist.* likewise fixes the base name and deletes it with any extension, in
                 // every folder.
-                CmdStartInfo.Arguments = "/C del  m:\\chklist.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\chklist.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(23);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.sik /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.sik /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(24);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.gid /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.gid /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(25);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.fts /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.fts /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(26);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.ftg /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.ftg /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(27);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.err /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.err /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(28);
             if (set == true)
@@ -291,17 +291,17 @@ namespace sboostui
 
                 // *.dmp removes dump files from every folder, including any that sit inside
                 // program folders.
-                CmdStartInfo.Arguments = "/C del  m:\\*.dmp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.dmp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(29);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.chk /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.chk /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(30);
             if (set == true)
@@ -309,17 +309,17 @@ namespace sboostui
 
                 // The four ? after "file" target names like "file0001._dd". Only the extension
                 // "._dd" is fixed.
-                CmdStartInfo.Arguments = "/C del  m:\\file????._dd /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\file????._dd /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(31);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.diz /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.diz /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(32);
             if (set == true)
@@ -327,26 +327,26 @@ namespace sboostui
 
                 // *.log is applied to the whole drive tree, so every log file in any folder is
                 // included, not only those in temporary folders.
-                CmdStartInfo.Arguments = "/C del  m:\\*.log /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.log /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(33);
             if (set == true)
             {
 
                 // *.prv applies to the whole drive tree, the same as every other pattern here.
-                CmdStartInfo.Arguments = "/C del  m:\\*.prv /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.prv /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(34);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.old /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.old /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(35);
             if (set == true)
@@ -354,17 +354,17 @@ namespace sboostui
 
                 // *.bak reaches every folder of the drive, so backup copies kept beside the files
                 // they back up are removed as well.
-                CmdStartInfo.Arguments = "/C del  m:\\*.bak /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.bak /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(36);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\*.nu3 /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\*.nu3 /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(37);
             if (set == true)
@@ -372,25 +372,25 @@ namespace sboostui
 
                 // Fixed file name, so with /S every copy of system.1st anywhere on the drive is
                 // deleted.
-                CmdStartInfo.Arguments = "/C del  m:\\system.1st /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\system.1st /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(38);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\suhdlog.dat /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\suhdlog.dat /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(39);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  m:\\modemdet.txt /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\modemdet.txt /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(40);
             if (set == true)
@@ -398,9 +398,9 @@ namespace sboostui
 
                 // twain???.mtx targets names such as "twain001.mtx". The three ? stand for single
                 // characters.
-                CmdStartInfo.Arguments = "/C del  m:\\twain???.mtx /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\twain???.mtx /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(41);
             if (set == true)
@@ -408,9 +408,9 @@ namespace sboostui
 
                 // mscreate.dir is the last entry and uses index 41. Adding checklist items means
                 // adding a matching block after this one in all three drive methods.
-                CmdStartInfo.Arguments = "/C del  m:\\mscreate.dir /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  m:\\mscreate.dir /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
         }
 
@@ -421,9 +421,9 @@ namespace sboostui
         /// </summary>
         private void junk_n()
         {
-            ProcessStartInfo CmdStartInfo = new ProcessStartInfo();
-            CmdStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            CmdStartInfo.FileName = "cmd";
+            ProcessStartInfo startInfo = new ProcessStartInfo();
+            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            startInfo.FileName = "cmd";
 
             // Reads the same checklist as junk_m. A box ticked once therefore applies to every
             // drive method that gets called.
@@ -433,340 +433,340 @@ namespace sboostui
                 // Identical switches to the m: version: /C closes the shell, and /F, /S and /Q
                 // force, recurse and suppress prompts. Hidden and system files are again skipped
                 // because /A is not given.
-                CmdStartInfo.Arguments = "/C del  n:\\*.swp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                startInfo.Arguments = "/C del  n:\\*.swp /F /S /Q";
+                Process process = Process.Start(startInfo);
                 // Blocks until this deletion finishes, so the n: items run strictly one after
                 // another, just like the m: items.
-                Cmd_Pro.WaitForExit();
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(1);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.$$$ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.$$$ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(2);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.~* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.~* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(3);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.___ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.___ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(4);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.tmp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.tmp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(5);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.temp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.temp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(6);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.--- /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.--- /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(7);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\~*.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\~*.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(8);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.??~ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.??~ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(9);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.db /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.db /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(10);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.nch /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.nch /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(11);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.pch /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.pch /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(12);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.ncb /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.ncb /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(13);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.ilk /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.ilk /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(14);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.exp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.exp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(15);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.ilc /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.ilc /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(16);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.ild /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.ild /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(17);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.ils /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.ils /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(18);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.ilf /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.ilf /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(19);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.tds /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.tds /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(20);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\iebak.dat /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\iebak.dat /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(21);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\ffastun.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\ffastun.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(22);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\chklist.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\chklist.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(23);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.sik /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.sik /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(24);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.gid /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.gid /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(25);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.fts /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.fts /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(26);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.ftg /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.ftg /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(27);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.err /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.err /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(28);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.dmp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.dmp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(29);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.chk /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.chk /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(30);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\file????._dd /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\file????._dd /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(31);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.diz /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.diz /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(32);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.log /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.log /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(33);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.prv /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.prv /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(34);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.old /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.old /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(35);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.bak /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.bak /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(36);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\*.nu3 /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\*.nu3 /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(37);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\system.1st /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\system.1st /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(38);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\suhdlog.dat /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\suhdlog.dat /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(39);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\modemdet.txt /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\modemdet.txt /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(40);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  n:\\twain???.mtx /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\twain???.mtx /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(41);
             if (set == true)
             {
 
                 // The final block for n:, using index 41 like the other two methods.
-                CmdStartInfo.Arguments = "/C del  n:\\mscreate.dir /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  n:\\mscreate.dir /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
         }
 
@@ -776,9 +776,9 @@ namespace sboostui
         /// </summary>
         private void junk_o()
         {
-            ProcessStartInfo CmdStartInfo = new ProcessStartInfo();
-            CmdStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            CmdStartInfo.FileName = "cmd";
+            ProcessStartInfo startInfo = new ProcessStartInfo();
+            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            startInfo.FileName = "cmd";
 
             // Index 0 maps to *.swp here too. The checklist order fixes the meaning of every index
             // in all three methods.
@@ -788,329 +788,329 @@ namespace sboostui
                 // Only the drive letter differs from the other two methods. Any change to a
                 // pattern here has to be copied to the m: and n: lists to keep one checkbox
                 // meaning the same thing everywhere.
-                CmdStartInfo.Arguments = "/C del  o:\\*.swp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
+                startInfo.Arguments = "/C del  o:\\*.swp /F /S /Q";
+                Process process = Process.Start(startInfo);
                 // Each started cmd is awaited before the next item is checked, so at most one del
                 // is running on o: at any time.
-                Cmd_Pro.WaitForExit();
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(1);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.$$$ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.$$$ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(2);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.~* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.~* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(3);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.___ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.___ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(4);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.tmp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.tmp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(5);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.temp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.temp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(6);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.--- /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.--- /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(7);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\~*.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\~*.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(8);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.??~ /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.??~ /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(9);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.db /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.db /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(10);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.nch /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.nch /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(11);
             if (set == true)
             {
-                CmdStartInfo.Arguments = "/C del  o:\\*.pch /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.pch /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(12);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.ncb /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.ncb /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(13);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.ilk /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.ilk /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(14);
             if (set == true)
             {
-                CmdStartInfo.Arguments = "/C del  o:\\*.exp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.exp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(15);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.ilc /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.ilc /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(16);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.ild /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.ild /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(17);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.ils /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.ils /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(18);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.ilf /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.ilf /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(19);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.tds /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.tds /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(20);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\iebak.dat /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\iebak.dat /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(21);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\ffastun.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\ffastun.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(22);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\chklist.* /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\chklist.* /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(23);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.sik /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.sik /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(24);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.gid /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.gid /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(25);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.fts /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.fts /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(26);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.ftg /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.ftg /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(27);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.err /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.err /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(28);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.dmp /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.dmp /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(29);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.chk /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.chk /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(30);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\file????._dd /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\file????._dd /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(31);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.diz /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.diz /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(32);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.log /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.log /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(33);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.prv /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.prv /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(34);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.old /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.old /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(35);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.bak /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.bak /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(36);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\*.nu3 /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\*.nu3 /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(37);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\system.1st /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\system.1st /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(38);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\suhdlog.dat /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\suhdlog.dat /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(39);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\modemdet.txt /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\modemdet.txt /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(40);
             if (set == true)
             {
 
-                CmdStartInfo.Arguments = "/C del  o:\\twain???.mtx /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\twain???.mtx /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
             set = checkedListBox1.GetItemChecked(41);
             if (set == true)
@@ -1118,9 +1118,9 @@ namespace sboostui
 
                 // The final block for o:. Since every item is awaited in turn, the method returns
                 // only after every ticked pattern has walked the whole drive.
-                CmdStartInfo.Arguments = "/C del  o:\\mscreate.dir /F /S /Q";
-                Process Cmd_Pro = Process.Start(CmdStartInfo);
-                Cmd_Pro.WaitForExit();
+                startInfo.Arguments = "/C del  o:\\mscreate.dir /F /S /Q";
+                Process process = Process.Start(startInfo);
+                process.WaitForExit();
             }
         }
     }

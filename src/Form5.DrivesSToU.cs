@@ -27,7 +27,7 @@ namespace sboostui
 			processInfo.FileName = "cmd";
 			// Holds only the most recent cmd process; it is overwritten at each checked step and
 			// never read after its wait.
-			Process ax;
+			Process process;
 			if (checkedListBox1.GetItemChecked(0))
 			{
 				// /C makes cmd exit once del finishes, which is what lets WaitForExit return. /F
@@ -36,19 +36,19 @@ namespace sboostui
 				// deletes; in a hidden window that prompt could never be answered, and the wait
 				// below would never end.
 				processInfo.Arguments = "/C del  s:\\*.swp /F /S /Q";
-				ax = Process.Start(processInfo);
+				process = Process.Start(processInfo);
 				// Waiting before the next check runs the deletes strictly one after another, and
 				// the calling thread stays blocked until the whole sweep for this drive is done.
 				// The exit code is never read, so a missing drive, a locked file or no matches at
 				// all does not stop the later patterns.
-				ax.WaitForExit();
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(1))
 			{
 				processInfo.Arguments = "/C del  s:\\*.$$$ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(2))
@@ -56,36 +56,36 @@ namespace sboostui
 				// *.~* matches any extension that begins with a tilde, for example report.~doc,
 				// whatever its length.
 				processInfo.Arguments = "/C del  s:\\*.~* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(3))
 			{
 				processInfo.Arguments = "/C del  s:\\*.___ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(4))
 			{
 				processInfo.Arguments = "/C del  s:\\*.tmp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(5))
 			{
 				processInfo.Arguments = "/C del  s:\\*.temp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(6))
 			{
 				processInfo.Arguments = "/C del  s:\\*.--- /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(7))
@@ -93,92 +93,92 @@ namespace sboostui
 				// ~*.* matches names that begin with a tilde, whatever the extension, for example
 				// ~notes.txt.
 				processInfo.Arguments = "/C del  s:\\~*.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(8))
 			{
 				processInfo.Arguments = "/C del  s:\\*.??~ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(9))
 			{
 				processInfo.Arguments = "/C del  s:\\*.db /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(10))
 			{
 				processInfo.Arguments = "/C del  s:\\*.nch /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(11))
 			{
 				processInfo.Arguments = "/C del  s:\\*.pch /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(12))
 			{
 				processInfo.Arguments = "/C del  s:\\*.ncb /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(13))
 			{
 				processInfo.Arguments = "/C del  s:\\*.ilk /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(14))
 			{
 				processInfo.Arguments = "/C del  s:\\*.exp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(15))
 			{
 				processInfo.Arguments = "/C del  s:\\*.ilc /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(16))
 			{
 				processInfo.Arguments = "/C del  s:\\*.ild /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(17))
 			{
 				processInfo.Arguments = "/C del  s:\\*.ils /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(18))
 			{
 				processInfo.Arguments = "/C del  s:\\*.ilf /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(19))
 			{
 				processInfo.Arguments = "/C del  s:\\*.tds /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(20))
 			{
@@ -186,134 +186,134 @@ namespace sboostui
 				// exactly this name in every folder of the drive. The same holds for the other
 				// fixed names further down.
 				processInfo.Arguments = "/C del  s:\\iebak.dat /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(21))
 			{
 				processInfo.Arguments = "/C del  s:\\ffastun.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(22))
 			{
 				processInfo.Arguments = "/C del  s:\\chklist.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(23))
 			{
 				processInfo.Arguments = "/C del  s:\\*.sik /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(24))
 			{
 				processInfo.Arguments = "/C del  s:\\*.gid /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(25))
 			{
 				processInfo.Arguments = "/C del  s:\\*.fts /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(26))
 			{
 				processInfo.Arguments = "/C del  s:\\*.ftg /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(27))
 			{
 				processInfo.Arguments = "/C del  s:\\*.err /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(28))
 			{
 				processInfo.Arguments = "/C del  s:\\*.dmp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(29))
 			{
 				processInfo.Arguments = "/C del  s:\\*.chk /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(30))
 			{
 				processInfo.Arguments = "/C del  s:\\file????._dd /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(31))
 			{
 				processInfo.Arguments = "/C del  s:\\*.diz /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(32))
 			{
 				processInfo.Arguments = "/C del  s:\\*.log /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(33))
 			{
 				processInfo.Arguments = "/C del  s:\\*.prv /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(34))
 			{
 				processInfo.Arguments = "/C del  s:\\*.old /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(35))
 			{
 				processInfo.Arguments = "/C del  s:\\*.bak /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(36))
 			{
 				processInfo.Arguments = "/C del  s:\\*.nu3 /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(37))
 			{
 				processInfo.Arguments = "/C del  s:\\system.1st /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(38))
 			{
 				processInfo.Arguments = "/C del  s:\\suhdlog.dat /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(39))
 			{
 				processInfo.Arguments = "/C del  s:\\modemdet.txt /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(40))
 			{
 				processInfo.Arguments = "/C del  s:\\twain???.mtx /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(41))
 			{
 				processInfo.Arguments = "/C del  s:\\mscreate.dir /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			
 		}
@@ -328,58 +328,58 @@ namespace sboostui
 			ProcessStartInfo processInfo = new ProcessStartInfo();
 			processInfo.WindowStyle = ProcessWindowStyle.Hidden;
 			processInfo.FileName = "cmd";
-			Process ax;
+			Process process;
 			if (checkedListBox1.GetItemChecked(0))
 			{
 				// Same flags as the drive S sweep. /S walks all of T from the root, and /Q keeps
 				// the hidden cmd from waiting on a prompt.
 				processInfo.Arguments = "/C del  t:\\*.swp /F /S /Q";
-				ax = Process.Start(processInfo);
+				process = Process.Start(processInfo);
 				// Each del is finished before the next checked item is tested; failures are not
 				// detected and do not end the loop of checks.
-				ax.WaitForExit();
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(1))
 			{
 				processInfo.Arguments = "/C del  t:\\*.$$$ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(2))
 			{
 				processInfo.Arguments = "/C del  t:\\*.~* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(3))
 			{
 				processInfo.Arguments = "/C del  t:\\*.___ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(4))
 			{
 				processInfo.Arguments = "/C del  t:\\*.tmp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(5))
 			{
 				processInfo.Arguments = "/C del  t:\\*.temp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(6))
 			{
 				processInfo.Arguments = "/C del  t:\\*.--- /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(7))
@@ -388,226 +388,226 @@ namespace sboostui
 				// from *.~* two items earlier, which matches a tilde at the start of the
 				// extension.
 				processInfo.Arguments = "/C del  t:\\~*.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(8))
 			{
 				processInfo.Arguments = "/C del  t:\\*.??~ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(9))
 			{
 				processInfo.Arguments = "/C del  t:\\*.db /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(10))
 			{
 				processInfo.Arguments = "/C del  t:\\*.nch /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(11))
 			{
 				processInfo.Arguments = "/C del  t:\\*.pch /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(12))
 			{
 				processInfo.Arguments = "/C del  t:\\*.ncb /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(13))
 			{
 				processInfo.Arguments = "/C del  t:\\*.ilk /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(14))
 			{
 				processInfo.Arguments = "/C del  t:\\*.exp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(15))
 			{
 				processInfo.Arguments = "/C del  t:\\*.ilc /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(16))
 			{
 				processInfo.Arguments = "/C del  t:\\*.ild /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(17))
 			{
 				processInfo.Arguments = "/C del  t:\\*.ils /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(18))
 			{
 				processInfo.Arguments = "/C del  t:\\*.ilf /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(19))
 			{
 				processInfo.Arguments = "/C del  t:\\*.tds /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(20))
 			{
 				// A fixed name with /S deletes every copy of that file anywhere on T, not just one
 				// at the root.
 				processInfo.Arguments = "/C del  t:\\iebak.dat /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(21))
 			{
 				processInfo.Arguments = "/C del  t:\\ffastun.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(22))
 			{
 				processInfo.Arguments = "/C del  t:\\chklist.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(23))
 			{
 				processInfo.Arguments = "/C del  t:\\*.sik /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(24))
 			{
 				processInfo.Arguments = "/C del  t:\\*.gid /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(25))
 			{
 				processInfo.Arguments = "/C del  t:\\*.fts /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(26))
 			{
 				processInfo.Arguments = "/C del  t:\\*.ftg /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(27))
 			{
 				processInfo.Arguments = "/C del  t:\\*.err /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(28))
 			{
 				processInfo.Arguments = "/C del  t:\\*.dmp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(29))
 			{
 				processInfo.Arguments = "/C del  t:\\*.chk /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(30))
 			{
 				processInfo.Arguments = "/C del  t:\\file????._dd /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(31))
 			{
 				processInfo.Arguments = "/C del  t:\\*.diz /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(32))
 			{
 				processInfo.Arguments = "/C del  t:\\*.log /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(33))
 			{
 				processInfo.Arguments = "/C del  t:\\*.prv /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(34))
 			{
 				processInfo.Arguments = "/C del  t:\\*.old /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(35))
 			{
 				processInfo.Arguments = "/C del  t:\\*.bak /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(36))
 			{
 				processInfo.Arguments = "/C del  t:\\*.nu3 /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(37))
 			{
 				processInfo.Arguments = "/C del  t:\\system.1st /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(38))
 			{
 				processInfo.Arguments = "/C del  t:\\suhdlog.dat /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(39))
 			{
 				processInfo.Arguments = "/C del  t:\\modemdet.txt /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(40))
 			{
 				processInfo.Arguments = "/C del  t:\\twain???.mtx /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(41))
 			{
 				processInfo.Arguments = "/C del  t:\\mscreate.dir /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			
 		}
@@ -623,283 +623,283 @@ namespace sboostui
 			ProcessStartInfo processInfo = new ProcessStartInfo();
 			processInfo.WindowStyle = ProcessWindowStyle.Hidden;
 			processInfo.FileName = "cmd";
-			Process ax;
+			Process process;
 			if (checkedListBox1.GetItemChecked(0))
 			{
 				// Same flags as the other drives. /S covers every folder of U beneath the root,
 				// and /F includes read-only files.
 				processInfo.Arguments = "/C del  u:\\*.swp /F /S /Q";
-				ax = Process.Start(processInfo);
+				process = Process.Start(processInfo);
 				// Runs the commands one at a time; the caller is held here until every checked
 				// pattern on U has been processed.
-				ax.WaitForExit();
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(1))
 			{
 				processInfo.Arguments = "/C del  u:\\*.$$$ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(2))
 			{
 				processInfo.Arguments = "/C del  u:\\*.~* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(3))
 			{
 				processInfo.Arguments = "/C del  u:\\*.___ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(4))
 			{
 				processInfo.Arguments = "/C del  u:\\*.tmp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(5))
 			{
 				processInfo.Arguments = "/C del  u:\\*.temp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(6))
 			{
 				processInfo.Arguments = "/C del  u:\\*.--- /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(7))
 			{
 				// Names starting with a tilde, any extension; not the same set as *.~* at index 2.
 				processInfo.Arguments = "/C del  u:\\~*.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(8))
 			{
 				processInfo.Arguments = "/C del  u:\\*.??~ /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(9))
 			{
 				processInfo.Arguments = "/C del  u:\\*.db /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(10))
 			{
 				processInfo.Arguments = "/C del  u:\\*.nch /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(11))
 			{
 				processInfo.Arguments = "/C del  u:\\*.pch /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(12))
 			{
 				processInfo.Arguments = "/C del  u:\\*.ncb /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(13))
 			{
 				processInfo.Arguments = "/C del  u:\\*.ilk /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(14))
 			{
 				processInfo.Arguments = "/C del  u:\\*.exp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(15))
 			{
 				processInfo.Arguments = "/C del  u:\\*.ilc /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(16))
 			{
 				processInfo.Arguments = "/C del  u:\\*.ild /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(17))
 			{
 				processInfo.Arguments = "/C del  u:\\*.ils /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(18))
 			{
 				processInfo.Arguments = "/C del  u:\\*.ilf /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 				
 			}
 			if (checkedListBox1.GetItemChecked(19))
 			{
 				processInfo.Arguments = "/C del  u:\\*.tds /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(20))
 			{
 				// A fixed file name; /S still makes it apply to every folder on U.
 				processInfo.Arguments = "/C del  u:\\iebak.dat /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(21))
 			{
 				processInfo.Arguments = "/C del  u:\\ffastun.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(22))
 			{
 				processInfo.Arguments = "/C del  u:\\chklist.* /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(23))
 			{
 				processInfo.Arguments = "/C del  u:\\*.sik /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(24))
 			{
 				processInfo.Arguments = "/C del  u:\\*.gid /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(25))
 			{
 				processInfo.Arguments = "/C del  u:\\*.fts /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(26))
 			{
 				processInfo.Arguments = "/C del  u:\\*.ftg /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(27))
 			{
 				processInfo.Arguments = "/C del  u:\\*.err /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(28))
 			{
 				processInfo.Arguments = "/C del  u:\\*.dmp /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(29))
 			{
 				processInfo.Arguments = "/C del  u:\\*.chk /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(30))
 			{
 				processInfo.Arguments = "/C del  u:\\file????._dd /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(31))
 			{
 				processInfo.Arguments = "/C del  u:\\*.diz /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(32))
 			{
 				processInfo.Arguments = "/C del  u:\\*.log /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(33))
 			{
 				processInfo.Arguments = "/C del  u:\\*.prv /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(34))
 			{
 				processInfo.Arguments = "/C del  u:\\*.old /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(35))
 			{
 				processInfo.Arguments = "/C del  u:\\*.bak /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(36))
 			{
 				processInfo.Arguments = "/C del  u:\\*.nu3 /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(37))
 			{
 				processInfo.Arguments = "/C del  u:\\system.1st /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(38))
 			{
 				processInfo.Arguments = "/C del  u:\\suhdlog.dat /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(39))
 			{
 				processInfo.Arguments = "/C del  u:\\modemdet.txt /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(40))
 			{
 				processInfo.Arguments = "/C del  u:\\twain???.mtx /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			if (checkedListBox1.GetItemChecked(41))
 			{
 				processInfo.Arguments = "/C del  u:\\mscreate.dir /F /S /Q";
-				ax = Process.Start(processInfo);
-				ax.WaitForExit();
+				process = Process.Start(processInfo);
+				process.WaitForExit();
 			}
 			
 		}

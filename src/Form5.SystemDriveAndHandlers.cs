@@ -10,9 +10,9 @@ namespace sboostui
       {
         // One hidden cmd process is reused for every extension. Only Arguments changes between
         // runs, so each "del" sees the same window style and executable.
-        ProcessStartInfo rp = new ProcessStartInfo();
-        rp.WindowStyle = ProcessWindowStyle.Hidden;
-        rp.FileName = "cmd";
+        ProcessStartInfo startInfo = new ProcessStartInfo();
+        startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+        startInfo.FileName = "cmd";
         
         // Each index of checkedListBox1 is tied to one fixed pattern below, so reordering or
         // inserting items in that list silently changes which files get deleted.
@@ -21,8 +21,8 @@ namespace sboostui
             // cmd expands %systemdrive% itself. /S recurses into every subfolder, /F also removes
             // read-only files, and /Q suppresses the wildcard confirmation prompt that would
             // otherwise hang the hidden window.
-            rp.Arguments = "/C del %systemdrive%\\*.swp /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.swp /F /S /Q";
+            Process process = Process.Start(startInfo);
             // WaitForExit keeps the deletions strictly one after another and keeps the progress
             // bar in step with the work. It also blocks the UI thread until the command finishes.
             process.WaitForExit();
@@ -32,135 +32,135 @@ namespace sboostui
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(1) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.$$$ /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.$$$ /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(2) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.~* /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.~* /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(3) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.___ /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.___ /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(4) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.tmp /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.tmp /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(5) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.temp /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.temp /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(6) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.--- /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.--- /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(7) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\~*.* /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\~*.* /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         // Items 7 and 8 share a single progress step, with no increment between them. The 41 steps
         // add 82 to the starting 2, so the bar reaches at most 84 here.
         if (checkedListBox1.GetItemChecked(8) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.??~ /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.??~ /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(9) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.db /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.db /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(10) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.nch /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.nch /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(11) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.pch /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.pch /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(12) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.ncb /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.ncb /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(13) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.ilk /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.ilk /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(14) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.exp /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.exp /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(15) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.ilc /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.ilc /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(16) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.ild /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.ild /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(17) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.ils /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.ils /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(18) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.ilf /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.ilf /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(19) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.tds /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.tds /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
@@ -168,71 +168,71 @@ namespace sboostui
         {
             // This pattern and the other fixed names below match exact file names rather than
             // extensions. With /S, every copy under the system drive is still removed.
-            rp.Arguments = "/C del %systemdrive%\\iebak.dat /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\iebak.dat /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(21) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\ffastun.* /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\ffastun.* /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(22) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\chklist.* /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\chklist.* /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(23) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.sik /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.sik /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(24) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.gid /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.gid /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(25) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.fts /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.fts /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(26) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.ftg /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.ftg /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(27) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.err /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.err /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(28) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.dmp /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.dmp /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(29) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.chk /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.chk /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
@@ -240,85 +240,85 @@ namespace sboostui
         {
             // ? matches exactly one character in these file names, as in twain???.mtx further
             // down.
-            rp.Arguments = "/C del %systemdrive%\\file????._dd /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\file????._dd /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(31) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.diz /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.diz /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(32) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.log /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.log /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(33) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.prv /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.prv /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(34) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.old /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.old /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(35) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.bak /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.bak /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(36) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\*.nu3 /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\*.nu3 /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(37) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\system.1st /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\system.1st /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(38) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\suhdlog.dat /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\suhdlog.dat /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(39) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\modemdet.txt /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\modemdet.txt /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(40) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\twain???.mtx /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\twain???.mtx /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
         if (checkedListBox1.GetItemChecked(41) == true)
         {
-            rp.Arguments = "/C del %systemdrive%\\mscreate.dir /F /S /Q";
-            Process process = Process.Start(rp);
+            startInfo.Arguments = "/C del %systemdrive%\\mscreate.dir /F /S /Q";
+            Process process = Process.Start(startInfo);
             process.WaitForExit();
         }
         progressBar1.Value = progressBar1.Value + 2;
