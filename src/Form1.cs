@@ -15,8 +15,8 @@ namespace sboostui
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            Form5 new5 = new Form5();
-            new5.Show();
+            Form5 cleaner = new Form5();
+            cleaner.Show();
             this.Hide();
         }
 

@@ -331,106 +331,106 @@ namespace sboostui
         /// </summary>
         private void selected_drives()
         {
-            for (int ivar = 0; ivar < listBox1.Items.Count; ivar++)
+            for (int i = 0; i < listBox1.Items.Count; i++)
             {
-                listBox1.SetSelected(ivar, true);
-                string stri = listBox1.Text;
+                listBox1.SetSelected(i, true);
+                string drive = listBox1.Text;
                 // The comparison is exact, so only strings shaped like "C:\" match. The entries
                 // come from DriveInfo.ToString in Form5_Load, which yields that form. Any other
                 // text is skipped without notice.
-                if (stri == @"C:\")
+                if (drive == @"C:\")
                 {
                     junk_C();
                 }
-                if (stri == @"D:\")
+                if (drive == @"D:\")
                 {
                     junk_D();
                 }
-                if (stri == @"E:\")
+                if (drive == @"E:\")
                 {
                     junk_e();
                 }
-                if (stri == @"F:\")
+                if (drive == @"F:\")
                 {
                     junk_f();
                 }
-                if (stri == @"G:\")
+                if (drive == @"G:\")
                 {
                     junk_g();
                 }
-                if (stri == @"H:\")
+                if (drive == @"H:\")
                 {
                     junk_h();
                 }
-                if (stri == @"I:\")
+                if (drive == @"I:\")
                 {
                     junk_i();
                 }
-                if (stri == @"J:\")
+                if (drive == @"J:\")
                 {
                     junk_j();
                 }
-                if (stri == @"K:\")
+                if (drive == @"K:\")
                 {
                     junk_k();
                 }
-                if (stri == @"L:\")
+                if (drive == @"L:\")
                 {
                     junk_l();
                 }
-                if (stri == @"M:\")
+                if (drive == @"M:\")
                 {
                     junk_m();
                 }
-                if (stri == @"N:\")
+                if (drive == @"N:\")
                 {
                     junk_n();
                 }
-                if (stri == @"O:\")
+                if (drive == @"O:\")
                 {
                     junk_o();
                 }
-                if (stri == @"P:\")
+                if (drive == @"P:\")
                 {
                     junk_p();
                 }
-                if (stri == @"Q:\")
+                if (drive == @"Q:\")
                 {
                     junk_q();
                 }
-                if (stri == @"R:\")
+                if (drive == @"R:\")
                 {
                     junk_r();
                 }
-                if (stri == @"S:\")
+                if (drive == @"S:\")
                 {
                     junk_s();
                 }
-                if (stri == @"T:\")
+                if (drive == @"T:\")
                 {
                     junk_t();
                 }
-                if (stri == @"U:\")
+                if (drive == @"U:\")
                 {
                     junk_u();
                 }
-                if (stri == @"V:\")
+                if (drive == @"V:\")
                 {
                     junk_v();
                 }
-                if (stri == @"W:\")
+                if (drive == @"W:\")
                 {
                     junk_w();
                 }
-                if (stri == @"X:\")
+                if (drive == @"X:\")
                 {
                     junk_x();
                 }
-                if (stri == @"Y:\")
+                if (drive == @"Y:\")
                 {
                     junk_y();
                 }
-                if (stri == @"Z:\")
+                if (drive == @"Z:\")
                 {
                     junk_z();
                 }
@@ -442,27 +442,27 @@ namespace sboostui
         /// </summary>
         public void button1_Click(object sender, System.EventArgs e)
         {
-            CheckedListBox.CheckedItemCollection stri1 =this.checkedListBox1.CheckedItems;
-            CheckedListBox.CheckedItemCollection stri2 =this.checkedListBox2.CheckedItems;
-            object [] ivar = new object[stri2.Count];
+            CheckedListBox.CheckedItemCollection checkedPatterns =this.checkedListBox1.CheckedItems;
+            CheckedListBox.CheckedItemCollection checkedDrives =this.checkedListBox2.CheckedItems;
+            object [] ivar = new object[checkedDrives.Count];
             // Checked drives are appended to listBox1 and never cleared. Each click therefore adds
             // the drives again, and a repeated drive is processed once per copy.
-            for (int jvar = 0; jvar < stri2.Count; jvar++)
+            for (int i = 0; i < checkedDrives.Count; i++)
             {
-                listBox1.Items.Add(stri2[jvar]); 
+                listBox1.Items.Add(checkedDrives[i]); 
             }
-            // checkedListBoxnull turns 1 on any selection change or select-all toggle, including
-            // unchecking. It therefore shows only that the user touched the list; stri1 tells
-            // whether any item is checked.
-            if (checkedListBoxnull == 0 || stri1.Count == 0)
+            // patternListTouched turns 1 on any selection change or select-all toggle, including
+            // unchecking. It therefore shows only that the user touched the list; checkedPatterns
+            // tells whether any item is checked.
+            if (patternListTouched == 0 || checkedPatterns.Count == 0)
             {
                  MessageBox.Show("Select Extention You Whant To Delete!", "sBoost", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
-                // hidder is set only by button2_Click, so the form hides only after the drive
-                // picker has been opened, and only for a clean that goes ahead.
-                if (hidder == 1)
+                // drivePickerOpened is set only by button2_Click, so the form hides only after the
+                // drive picker has been opened, and only for a clean that goes ahead.
+                if (drivePickerOpened == 1)
                 {
                     this.Hide();
                 }
@@ -480,11 +480,11 @@ namespace sboostui
                 selected_drives();
                 // The remainder brings the bar exactly to 100. For example, 100 - 84 = 16 when
                 // nothing in selected_drives moved it.
-                int he = 100 - progressBar1.Value;
+                int remainder = 100 - progressBar1.Value;
                 this.checkBox1.Enabled = true;
                 this.checkedListBox1.Enabled = true;
                 this.button1.Enabled = true;
-                this.progressBar1.Value = this.progressBar1.Value + he;
+                this.progressBar1.Value = this.progressBar1.Value + remainder;
                 this.progressBar1.Visible = false;
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 MessageBox.Show("Your Junk Cleaned Successfully!","sBoost");
@@ -498,21 +498,21 @@ namespace sboostui
         /// </summary>
         private void checkBox1_CheckedChanged(object sender,EventArgs e)
         {
-            checkedListBoxnull = 1;
+            patternListTouched = 1;
             if (this.checkBox1.Checked == true)
             {
                 // SetItemChecked raises ItemCheck for each item but not SelectedIndexChanged, so
-                // checkedListBoxnull is set above rather than there.
-                for (int ivar = 0; ivar < checkedListBox1.Items.Count; ivar++)
+                // patternListTouched is set above rather than there.
+                for (int i = 0; i < checkedListBox1.Items.Count; i++)
                 {
-                    checkedListBox1.SetItemChecked(ivar, true);
+                    checkedListBox1.SetItemChecked(i, true);
                 }
             }
             else
             {
-                for (int ivar = 0; ivar < checkedListBox1.Items.Count; ivar++)
+                for (int i = 0; i < checkedListBox1.Items.Count; i++)
                 {
-                    checkedListBox1.SetItemChecked(ivar, false);
+                    checkedListBox1.SetItemChecked(i, false);
                 }
             }
         }
@@ -521,8 +521,8 @@ namespace sboostui
         /// </summary>
         private void Form5_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            Form1 new2 = new Form1();
-            new2.Show();
+            Form1 mainForm = new Form1();
+            mainForm.Show();
         }
         private void Form5_Load(object sender, System.EventArgs e)
         {
@@ -550,7 +550,7 @@ namespace sboostui
         private void button2_Click(object sender, System.EventArgs e)
         {
             // Opening the drive picker arms the hide in button1_Click.
-            hidder = 1;
+            drivePickerOpened = 1;
             this.checkedListBox2.Visible = true;
             this.checkedListBox3.Visible = true;
         }
@@ -580,22 +580,22 @@ namespace sboostui
         {
             if(checkedListBox3.GetItemChecked(0)==true)
             {
-            for (int ivar = 0; ivar < checkedListBox2.Items.Count; ivar++)
+            for (int i = 0; i < checkedListBox2.Items.Count; i++)
                 {
-                    checkedListBox2.SetItemChecked(ivar, true);
+                    checkedListBox2.SetItemChecked(i, true);
                 }
             }
             else
             {
-                for (int ivar = 0; ivar < checkedListBox2.Items.Count; ivar++)
+                for (int i = 0; i < checkedListBox2.Items.Count; i++)
                 {
-                    checkedListBox2.SetItemChecked(ivar, false);
+                    checkedListBox2.SetItemChecked(i, false);
                 }
             }
         }
         private void checkedListBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            checkedListBoxnull = 1;
+            patternListTouched = 1;
         }
    }
 }

@@ -5,9 +5,9 @@ namespace sboostui
     public partial class Form5 : Form
     {
         // Set to 1 by button2_Click once the drive lists have been opened.
-        int hidder = 0;
+        int drivePickerOpened = 0;
         // Set to 1 once the extension list has been touched.
-        int checkedListBoxnull = 0;
+        int patternListTouched = 0;
 
         public Form5()
         {
