@@ -444,7 +444,6 @@ namespace sboostui
         {
             CheckedListBox.CheckedItemCollection checkedPatterns =this.checkedListBox1.CheckedItems;
             CheckedListBox.CheckedItemCollection checkedDrives =this.checkedListBox2.CheckedItems;
-            object [] ivar = new object[checkedDrives.Count];
             // Checked drives are appended to listBox1 and never cleared. Each click therefore adds
             // the drives again, and a repeated drive is processed once per copy.
             for (int i = 0; i < checkedDrives.Count; i++)
@@ -480,7 +479,7 @@ namespace sboostui
                 selected_drives();
                 // The remainder brings the bar exactly to 100. For example, 100 - 84 = 16 when
                 // nothing in selected_drives moved it.
-                int remainder = 100 - progressBar1.Value;
+                int remainder = progressBar1.Maximum - progressBar1.Value;
                 this.checkBox1.Enabled = true;
                 this.checkedListBox1.Enabled = true;
                 this.button1.Enabled = true;
@@ -528,9 +527,7 @@ namespace sboostui
         {
             // Two enumerations are used so that all fixed drives appear before all removable ones.
             // Network, optical and other drive types are never offered.
-            DriveInfo[] str1 = System.IO.DriveInfo.GetDrives();
-            DriveInfo[] str2 = System.IO.DriveInfo.GetDrives();
-            foreach (DriveInfo drive in str1)
+            foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
                 if (drive.DriveType == DriveType.Fixed)
                 {
@@ -539,7 +536,7 @@ namespace sboostui
                     this.checkedListBox2.Items.Add(drive.ToString());
                 }
             }
-            foreach (DriveInfo drive in str2)
+            foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
                 if (drive.DriveType == DriveType.Removable)
                 {
