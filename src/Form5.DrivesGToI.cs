@@ -27,10 +27,7 @@ namespace sboostui
 
             Process process;
 
-            // R1 holds the unchecked state, so the block below runs only when item 0 is ticked.
-            // Every later step reuses R1 the same way for its own index.
-            bool R1 = !checkedListBox1.GetItemChecked(0);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(0))
             {
                 // Each del starts at the drive root. /S goes down into every subfolder, /F also
                 // removes read-only files, and /Q turns off the confirmation prompt. The window is
@@ -47,8 +44,7 @@ namespace sboostui
                 // that is not present, simply leads to the next step.
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(1);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(1))
             {
                 // $ has no special meaning to cmd, so *.$$$ matches the literal extension $$$. The
                 // same holds for *.___ and *.--- below.
@@ -56,8 +52,7 @@ namespace sboostui
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(2);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(2))
             {
                 // Matches any extension that begins with a tilde, e.g. report.~doc. The ~*.* step
                 // at item 7 instead matches names that begin with one. A file like ~a.~b fits both
@@ -67,15 +62,13 @@ namespace sboostui
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(3);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(3))
             {
                 startInfo.Arguments = "/C del  g:\\*.___ /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(4);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(4))
             {
                 // When the volume keeps 8.3 short names, cmd also matches the pattern against
                 // them. A three-letter pattern such as *.tmp then catches longer extensions that
@@ -85,29 +78,25 @@ namespace sboostui
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(5);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(5))
             {
                 startInfo.Arguments = "/C del  g:\\*.temp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(6);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(6))
             {
                 startInfo.Arguments = "/C del  g:\\*.--- /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(7);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(7))
             {
                 startInfo.Arguments = "/C del  g:\\~*.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(8);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(8))
             {
                 // The two question marks plus a final tilde cover three-character extensions
                 // ending in ~, e.g. notes.tx~.
@@ -115,85 +104,73 @@ namespace sboostui
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(9);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(9))
             {
                 startInfo.Arguments = "/C del  g:\\*.db /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(10);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(10))
             {
                 startInfo.Arguments = "/C del  g:\\*.nch /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(11);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(11))
             {
                 startInfo.Arguments = "/C del  g:\\*.pch /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(12);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(12))
             {
                 startInfo.Arguments = "/C del  g:\\*.ncb /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(13);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(13))
             {
                 startInfo.Arguments = "/C del  g:\\*.ilk /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(14);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(14))
             {
                 startInfo.Arguments = "/C del  g:\\*.exp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(15);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(15))
             {
                 startInfo.Arguments = "/C del  g:\\*.ilc /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(16);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(16))
             {
                 startInfo.Arguments = "/C del  g:\\*.ild /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(17);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(17))
             {
                 startInfo.Arguments = "/C del  g:\\*.ils /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(18);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(18))
             {
                 startInfo.Arguments = "/C del  g:\\*.ilf /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(19);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(19))
             {
                 startInfo.Arguments = "/C del  g:\\*.tds /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(20);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(20))
             {
                 // A literal file name combined with /S removes every file of that name in any
                 // folder on the drive, not just the root. The same applies to ffastun.*,
@@ -202,150 +179,129 @@ namespace sboostui
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(21);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(21))
             {
                 startInfo.Arguments = "/C del  g:\\ffastun.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(22);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(22))
             {
                 startInfo.Arguments = "/C del  g:\\chklist.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(23);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(23))
             {
                 startInfo.Arguments = "/C del  g:\\*.sik /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(24);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(24))
             {
                 startInfo.Arguments = "/C del  g:\\*.gid /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(25);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(25))
             {
                 startInfo.Arguments = "/C del  g:\\*.fts /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(26);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(26))
             {
                 startInfo.Arguments = "/C del  g:\\*.ftg /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(27);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(27))
             {
                 startInfo.Arguments = "/C del  g:\\*.err /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(28);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(28))
             {
                 startInfo.Arguments = "/C del  g:\\*.dmp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(29);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(29))
             {
                 startInfo.Arguments = "/C del  g:\\*.chk /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(30);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(30))
             {
                 // Each ? stands for one character position, as in file0001._dd.
                 startInfo.Arguments = "/C del  g:\\file????._dd /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(31);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(31))
             {
                 startInfo.Arguments = "/C del  g:\\*.diz /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(32);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(32))
             {
                 startInfo.Arguments = "/C del  g:\\*.log /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(33);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(33))
             {
                 startInfo.Arguments = "/C del  g:\\*.prv /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(34);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(34))
             {
                 startInfo.Arguments = "/C del  g:\\*.old /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(35);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(35))
             {
                 startInfo.Arguments = "/C del  g:\\*.bak /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(36);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(36))
             {
                 startInfo.Arguments = "/C del  g:\\*.nu3 /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(37);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(37))
             {
                 startInfo.Arguments = "/C del  g:\\system.1st /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(38);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(38))
             {
                 startInfo.Arguments = "/C del  g:\\suhdlog.dat /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(39);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(39))
             {
                 startInfo.Arguments = "/C del  g:\\modemdet.txt /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(40);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(40))
             {
                 // Example match: twain001.mtx, with the three ? filled by 001.
                 startInfo.Arguments = "/C del  g:\\twain???.mtx /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(41);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(41))
             {
                 startInfo.Arguments = "/C del  g:\\mscreate.dir /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
@@ -366,8 +322,7 @@ namespace sboostui
 
             Process process;
 
-            bool R1 = !checkedListBox1.GetItemChecked(0);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(0))
             {
                 startInfo.Arguments = "/C del  h:\\*.swp /F /S /Q";
                 // Waits as in junk_g, so drive H is fully scanned for one pattern before the next
@@ -375,29 +330,25 @@ namespace sboostui
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(1);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(1))
             {
                 startInfo.Arguments = "/C del  h:\\*.$$$ /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(2);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(2))
             {
                 startInfo.Arguments = "/C del  h:\\*.~* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(3);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(3))
             {
                 startInfo.Arguments = "/C del  h:\\*.___ /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(4);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(4))
             {
                 // Short-name matching widens this three-letter pattern on drive H the same way as
                 // in junk_g.
@@ -405,260 +356,223 @@ namespace sboostui
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(5);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(5))
             {
                 startInfo.Arguments = "/C del  h:\\*.temp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(6);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(6))
             {
                 startInfo.Arguments = "/C del  h:\\*.--- /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(7);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(7))
             {
                 startInfo.Arguments = "/C del  h:\\~*.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(8);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(8))
             {
                 startInfo.Arguments = "/C del  h:\\*.??~ /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(9);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(9))
             {
                 startInfo.Arguments = "/C del  h:\\*.db /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(10);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(10))
             {
                 startInfo.Arguments = "/C del  h:\\*.nch /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(11);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(11))
             {
                 startInfo.Arguments = "/C del  h:\\*.pch /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(12);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(12))
             {
                 startInfo.Arguments = "/C del  h:\\*.ncb /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(13);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(13))
             {
                 startInfo.Arguments = "/C del  h:\\*.ilk /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(14);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(14))
             {
                 startInfo.Arguments = "/C del  h:\\*.exp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(15);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(15))
             {
                 startInfo.Arguments = "/C del  h:\\*.ilc /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(16);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(16))
             {
                 startInfo.Arguments = "/C del  h:\\*.ild /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(17);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(17))
             {
                 startInfo.Arguments = "/C del  h:\\*.ils /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(18);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(18))
             {
                 startInfo.Arguments = "/C del  h:\\*.ilf /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(19);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(19))
             {
                 startInfo.Arguments = "/C del  h:\\*.tds /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(20);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(20))
             {
                 startInfo.Arguments = "/C del  h:\\iebak.dat /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(21);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(21))
             {
                 startInfo.Arguments = "/C del  h:\\ffastun.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(22);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(22))
             {
                 startInfo.Arguments = "/C del  h:\\chklist.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(23);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(23))
             {
                 startInfo.Arguments = "/C del  h:\\*.sik /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(24);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(24))
             {
                 startInfo.Arguments = "/C del  h:\\*.gid /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(25);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(25))
             {
                 startInfo.Arguments = "/C del  h:\\*.fts /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(26);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(26))
             {
                 startInfo.Arguments = "/C del  h:\\*.ftg /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(27);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(27))
             {
                 startInfo.Arguments = "/C del  h:\\*.err /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(28);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(28))
             {
                 startInfo.Arguments = "/C del  h:\\*.dmp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(29);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(29))
             {
                 startInfo.Arguments = "/C del  h:\\*.chk /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(30);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(30))
             {
                 startInfo.Arguments = "/C del  h:\\file????._dd /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(31);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(31))
             {
                 startInfo.Arguments = "/C del  h:\\*.diz /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(32);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(32))
             {
                 startInfo.Arguments = "/C del  h:\\*.log /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(33);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(33))
             {
                 startInfo.Arguments = "/C del  h:\\*.prv /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(34);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(34))
             {
                 startInfo.Arguments = "/C del  h:\\*.old /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(35);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(35))
             {
                 startInfo.Arguments = "/C del  h:\\*.bak /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(36);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(36))
             {
                 startInfo.Arguments = "/C del  h:\\*.nu3 /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(37);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(37))
             {
                 startInfo.Arguments = "/C del  h:\\system.1st /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(38);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(38))
             {
                 startInfo.Arguments = "/C del  h:\\suhdlog.dat /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(39);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(39))
             {
                 startInfo.Arguments = "/C del  h:\\modemdet.txt /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(40);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(40))
             {
                 startInfo.Arguments = "/C del  h:\\twain???.mtx /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(41);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(41))
             {
                 startInfo.Arguments = "/C del  h:\\mscreate.dir /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
@@ -679,295 +593,253 @@ namespace sboostui
 
             Process process;
 
-            bool R1 = !checkedListBox1.GetItemChecked(0);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(0))
             {
                 startInfo.Arguments = "/C del  i:\\*.swp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(1);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(1))
             {
                 startInfo.Arguments = "/C del  i:\\*.$$$ /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(2);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(2))
             {
                 startInfo.Arguments = "/C del  i:\\*.~* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(3);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(3))
             {
                 startInfo.Arguments = "/C del  i:\\*.___ /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(4);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(4))
             {
                 startInfo.Arguments = "/C del  i:\\*.tmp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(5);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(5))
             {
                 startInfo.Arguments = "/C del  i:\\*.temp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(6);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(6))
             {
                 startInfo.Arguments = "/C del  i:\\*.--- /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(7);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(7))
             {
                 startInfo.Arguments = "/C del  i:\\~*.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(8);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(8))
             {
                 startInfo.Arguments = "/C del  i:\\*.??~ /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(9);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(9))
             {
                 startInfo.Arguments = "/C del  i:\\*.db /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(10);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(10))
             {
                 startInfo.Arguments = "/C del  i:\\*.nch /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(11);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(11))
             {
                 startInfo.Arguments = "/C del  i:\\*.pch /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(12);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(12))
             {
                 startInfo.Arguments = "/C del  i:\\*.ncb /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(13);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(13))
             {
                 startInfo.Arguments = "/C del  i:\\*.ilk /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(14);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(14))
             {
                 startInfo.Arguments = "/C del  i:\\*.exp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(15);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(15))
             {
                 startInfo.Arguments = "/C del  i:\\*.ilc /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(16);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(16))
             {
                 startInfo.Arguments = "/C del  i:\\*.ild /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(17);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(17))
             {
                 startInfo.Arguments = "/C del  i:\\*.ils /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(18);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(18))
             {
                 startInfo.Arguments = "/C del  i:\\*.ilf /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(19);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(19))
             {
                 startInfo.Arguments = "/C del  i:\\*.tds /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(20);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(20))
             {
                 startInfo.Arguments = "/C del  i:\\iebak.dat /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(21);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(21))
             {
                 startInfo.Arguments = "/C del  i:\\ffastun.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(22);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(22))
             {
                 startInfo.Arguments = "/C del  i:\\chklist.* /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(23);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(23))
             {
                 startInfo.Arguments = "/C del  i:\\*.sik /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(24);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(24))
             {
                 startInfo.Arguments = "/C del  i:\\*.gid /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(25);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(25))
             {
                 startInfo.Arguments = "/C del  i:\\*.fts /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(26);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(26))
             {
                 startInfo.Arguments = "/C del  i:\\*.ftg /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(27);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(27))
             {
                 startInfo.Arguments = "/C del  i:\\*.err /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(28);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(28))
             {
                 startInfo.Arguments = "/C del  i:\\*.dmp /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(29);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(29))
             {
                 startInfo.Arguments = "/C del  i:\\*.chk /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(30);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(30))
             {
                 startInfo.Arguments = "/C del  i:\\file????._dd /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(31);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(31))
             {
                 startInfo.Arguments = "/C del  i:\\*.diz /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(32);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(32))
             {
                 startInfo.Arguments = "/C del  i:\\*.log /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(33);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(33))
             {
                 startInfo.Arguments = "/C del  i:\\*.prv /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(34);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(34))
             {
                 startInfo.Arguments = "/C del  i:\\*.old /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(35);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(35))
             {
                 startInfo.Arguments = "/C del  i:\\*.bak /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(36);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(36))
             {
                 startInfo.Arguments = "/C del  i:\\*.nu3 /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(37);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(37))
             {
                 startInfo.Arguments = "/C del  i:\\system.1st /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(38);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(38))
             {
                 startInfo.Arguments = "/C del  i:\\suhdlog.dat /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(39);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(39))
             {
                 startInfo.Arguments = "/C del  i:\\modemdet.txt /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(40);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(40))
             {
                 startInfo.Arguments = "/C del  i:\\twain???.mtx /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);
                 process.WaitForExit();
             }
-            R1 = !checkedListBox1.GetItemChecked(41);
-            if (!R1)
+            if (checkedListBox1.GetItemChecked(41))
             {
                 startInfo.Arguments = "/C del  i:\\mscreate.dir /F /S /Q";
                 process = System.Diagnostics.Process.Start(startInfo);

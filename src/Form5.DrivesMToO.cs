@@ -26,8 +26,7 @@ namespace sboostui
             // hold at least 42 items in this order. GetItemChecked throws
             // ArgumentOutOfRangeException for an index past the item count. Reordering or
             // inserting list items silently changes which files get deleted.
-            bool set = checkedListBox1.GetItemChecked(0);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(0))
             {
                 // cmd /C runs the del command and then closes the shell. For del, /F also removes
                 // read-only files, /S searches every subfolder under the drive root, and /Q skips
@@ -42,8 +41,7 @@ namespace sboostui
                 // item.
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(1);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(1))
             {
 
                 // $ has no special meaning to cmd, so *.$$$ reaches del unchanged and matches the
@@ -52,8 +50,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(2);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(2))
             {
 
                 // *.~* matches any extension that starts with a tilde, such as "report.~doc" or
@@ -62,8 +59,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(3);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(3))
             {
 
                 // Underscores pass through unchanged, so this matches the literal extension "___".
@@ -71,8 +67,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(4);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(4))
             {
 
                 // When 8.3 short names exist on the drive, a three-letter extension pattern also
@@ -82,8 +77,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(5);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(5))
             {
 
                 // *.temp is four letters, so the short-name overlap described for *.tmp does not
@@ -92,8 +86,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(6);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(6))
             {
 
                 // Dashes are plain characters for both C# and cmd, so the pattern targets the
@@ -102,8 +95,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(7);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(7))
             {
 
                 // ~*.* matches any file whose name starts with a tilde, whatever its extension,
@@ -113,8 +105,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(8);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(8))
             {
 
                 // Each ? stands for a single character, so *.??~ targets three-character
@@ -123,8 +114,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(9);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(9))
             {
 
                 // Every file with a .db extension anywhere on the drive is removed when this item
@@ -133,32 +123,28 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(10);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(10))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.nch /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(11);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(11))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.pch /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(12);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(12))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.ncb /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(13);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(13))
             {
 
                 // *.ilk is removed from all folders, including those under project directories.
@@ -166,48 +152,42 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(14);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(14))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.exp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(15);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(15))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.ilc /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(16);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(16))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.ild /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(17);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(17))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.ils /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(18);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(18))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.ilf /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(19);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(19))
             {
 
                 // *.tds is deleted wherever it appears on the drive.
@@ -215,8 +195,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(20);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(20))
             {
 
                 // A fixed name combined with /S deletes every file of this exact name in any
@@ -225,8 +204,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(21);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(21))
             {
 
                 // ffastun.* keeps the base name fixed and deletes it with any extension, in every
@@ -235,8 +213,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(22);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(22))
             {
 
                 // chklist.* likewise fixes the base name and deletes it with any extension, in
@@ -245,48 +222,42 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(23);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(23))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.sik /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(24);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(24))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.gid /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(25);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(25))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.fts /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(26);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(26))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.ftg /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(27);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(27))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.err /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(28);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(28))
             {
 
                 // *.dmp removes dump files from every folder, including any that sit inside
@@ -295,16 +266,14 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(29);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(29))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.chk /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(30);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(30))
             {
 
                 // The four ? after "file" target names like "file0001._dd". Only the extension
@@ -313,16 +282,14 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(31);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(31))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.diz /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(32);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(32))
             {
 
                 // *.log is applied to the whole drive tree, so every log file in any folder is
@@ -331,8 +298,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(33);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(33))
             {
 
                 // *.prv applies to the whole drive tree, the same as every other pattern here.
@@ -340,16 +306,14 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(34);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(34))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.old /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(35);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(35))
             {
 
                 // *.bak reaches every folder of the drive, so backup copies kept beside the files
@@ -358,16 +322,14 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(36);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(36))
             {
 
                 startInfo.Arguments = "/C del  m:\\*.nu3 /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(37);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(37))
             {
 
                 // Fixed file name, so with /S every copy of system.1st anywhere on the drive is
@@ -376,24 +338,21 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(38);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(38))
             {
 
                 startInfo.Arguments = "/C del  m:\\suhdlog.dat /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(39);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(39))
             {
 
                 startInfo.Arguments = "/C del  m:\\modemdet.txt /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(40);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(40))
             {
 
                 // twain???.mtx targets names such as "twain001.mtx". The three ? stand for single
@@ -402,8 +361,7 @@ namespace sboostui
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(41);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(41))
             {
 
                 // mscreate.dir is the last entry and uses index 41. Adding checklist items means
@@ -427,8 +385,7 @@ namespace sboostui
 
             // Reads the same checklist as junk_m. A box ticked once therefore applies to every
             // drive method that gets called.
-            bool set = checkedListBox1.GetItemChecked(0);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(0))
             {
                 // Identical switches to the m: version: /C closes the shell, and /F, /S and /Q
                 // force, recurse and suppress prompts. Hidden and system files are again skipped
@@ -439,328 +396,287 @@ namespace sboostui
                 // another, just like the m: items.
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(1);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(1))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.$$$ /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(2);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(2))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.~* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(3);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(3))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.___ /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(4);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(4))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.tmp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(5);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(5))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.temp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(6);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(6))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.--- /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(7);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(7))
             {
 
                 startInfo.Arguments = "/C del  n:\\~*.* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(8);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(8))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.??~ /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(9);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(9))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.db /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(10);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(10))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.nch /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(11);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(11))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.pch /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(12);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(12))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.ncb /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(13);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(13))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.ilk /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(14);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(14))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.exp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(15);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(15))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.ilc /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(16);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(16))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.ild /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(17);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(17))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.ils /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(18);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(18))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.ilf /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(19);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(19))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.tds /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(20);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(20))
             {
 
                 startInfo.Arguments = "/C del  n:\\iebak.dat /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(21);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(21))
             {
 
                 startInfo.Arguments = "/C del  n:\\ffastun.* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(22);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(22))
             {
 
                 startInfo.Arguments = "/C del  n:\\chklist.* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(23);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(23))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.sik /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(24);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(24))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.gid /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(25);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(25))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.fts /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(26);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(26))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.ftg /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(27);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(27))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.err /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(28);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(28))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.dmp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(29);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(29))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.chk /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(30);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(30))
             {
 
                 startInfo.Arguments = "/C del  n:\\file????._dd /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(31);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(31))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.diz /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(32);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(32))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.log /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(33);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(33))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.prv /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(34);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(34))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.old /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(35);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(35))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.bak /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(36);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(36))
             {
 
                 startInfo.Arguments = "/C del  n:\\*.nu3 /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(37);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(37))
             {
 
                 startInfo.Arguments = "/C del  n:\\system.1st /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(38);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(38))
             {
 
                 startInfo.Arguments = "/C del  n:\\suhdlog.dat /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(39);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(39))
             {
 
                 startInfo.Arguments = "/C del  n:\\modemdet.txt /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(40);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(40))
             {
 
                 startInfo.Arguments = "/C del  n:\\twain???.mtx /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(41);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(41))
             {
 
                 // The final block for n:, using index 41 like the other two methods.
@@ -782,8 +698,7 @@ namespace sboostui
 
             // Index 0 maps to *.swp here too. The checklist order fixes the meaning of every index
             // in all three methods.
-            bool set = checkedListBox1.GetItemChecked(0);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(0))
             {
                 // Only the drive letter differs from the other two methods. Any change to a
                 // pattern here has to be copied to the m: and n: lists to keep one checkbox
@@ -794,326 +709,285 @@ namespace sboostui
                 // is running on o: at any time.
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(1);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(1))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.$$$ /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(2);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(2))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.~* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(3);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(3))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.___ /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(4);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(4))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.tmp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(5);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(5))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.temp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(6);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(6))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.--- /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(7);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(7))
             {
 
                 startInfo.Arguments = "/C del  o:\\~*.* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(8);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(8))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.??~ /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(9);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(9))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.db /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(10);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(10))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.nch /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(11);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(11))
             {
                 startInfo.Arguments = "/C del  o:\\*.pch /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(12);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(12))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.ncb /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(13);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(13))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.ilk /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(14);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(14))
             {
                 startInfo.Arguments = "/C del  o:\\*.exp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(15);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(15))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.ilc /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(16);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(16))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.ild /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(17);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(17))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.ils /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(18);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(18))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.ilf /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(19);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(19))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.tds /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(20);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(20))
             {
 
                 startInfo.Arguments = "/C del  o:\\iebak.dat /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(21);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(21))
             {
 
                 startInfo.Arguments = "/C del  o:\\ffastun.* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(22);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(22))
             {
 
                 startInfo.Arguments = "/C del  o:\\chklist.* /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(23);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(23))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.sik /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(24);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(24))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.gid /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(25);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(25))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.fts /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(26);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(26))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.ftg /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(27);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(27))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.err /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(28);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(28))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.dmp /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(29);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(29))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.chk /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(30);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(30))
             {
 
                 startInfo.Arguments = "/C del  o:\\file????._dd /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(31);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(31))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.diz /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(32);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(32))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.log /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(33);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(33))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.prv /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(34);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(34))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.old /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(35);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(35))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.bak /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(36);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(36))
             {
 
                 startInfo.Arguments = "/C del  o:\\*.nu3 /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(37);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(37))
             {
 
                 startInfo.Arguments = "/C del  o:\\system.1st /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(38);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(38))
             {
 
                 startInfo.Arguments = "/C del  o:\\suhdlog.dat /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(39);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(39))
             {
 
                 startInfo.Arguments = "/C del  o:\\modemdet.txt /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(40);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(40))
             {
 
                 startInfo.Arguments = "/C del  o:\\twain???.mtx /F /S /Q";
                 Process process = Process.Start(startInfo);
                 process.WaitForExit();
             }
-            set = checkedListBox1.GetItemChecked(41);
-            if (set == true)
+            if (checkedListBox1.GetItemChecked(41))
             {
 
                 // The final block for o:. Since every item is awaited in turn, the method returns

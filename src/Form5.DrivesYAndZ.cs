@@ -23,10 +23,7 @@ public partial	class Form5 : Form
 			// finishes.
 			startInfo.FileName = "cmd";
 			Process exeProcess;
-			// f is the negation of the check state, so each block below runs only when the item is
-			// ticked. For example, a ticked item 0 gives f == false, and *.swp is deleted.
-			bool f = !checkedListBox1.GetItemChecked (0);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (0)) {
 				// /F also removes read-only files, /S repeats the pattern in every subfolder of
 				// the drive root, and /Q deletes wildcard matches without asking. The deletion is
 				// therefore drive-wide and unattended.
@@ -39,218 +36,183 @@ public partial	class Form5 : Form
 				exeProcess.WaitForExit ();
 			}
 
-			f = !checkedListBox1.GetItemChecked (1);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (1)) {
 				startInfo.Arguments = "/C del  y:\\*.$$$ /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (2);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (2)) {
 				// This pattern matches any extension that begins with a tilde. Item 7 matches
 				// names that begin with one.
 				startInfo.Arguments = "/C del  y:\\*.~* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (3);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (3)) {
 				startInfo.Arguments = "/C del  y:\\*.___ /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (4);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (4)) {
 				startInfo.Arguments = "/C del  y:\\*.tmp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (5);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (5)) {
 				startInfo.Arguments = "/C del  y:\\*.temp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (6);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (6)) {
 				startInfo.Arguments = "/C del  y:\\*.--- /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (7);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (7)) {
 				startInfo.Arguments = "/C del  y:\\~*.* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (8);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (8)) {
 				startInfo.Arguments = "/C del  y:\\*.??~ /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (9);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (9)) {
 				// With /S this removes every .db file anywhere on the drive, not only leftovers,
 				// so ticking item 9 covers all data files with that extension.
 				startInfo.Arguments = "/C del  y:\\*.db /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (10);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (10)) {
 				startInfo.Arguments = "/C del  y:\\*.nch /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (11);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (11)) {
 				startInfo.Arguments = "/C del  y:\\*.pch /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (12);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (12)) {
 				startInfo.Arguments = "/C del  y:\\*.ncb /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (13);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (13)) {
 				startInfo.Arguments = "/C del  y:\\*.ilk /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (14);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (14)) {
 				startInfo.Arguments = "/C del  y:\\*.exp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (15);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (15)) {
 				startInfo.Arguments = "/C del  y:\\*.ilc /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (16);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (16)) {
 				startInfo.Arguments = "/C del  y:\\*.ild /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (17);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (17)) {
 				startInfo.Arguments = "/C del  y:\\*.ils /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (18);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (18)) {
 				startInfo.Arguments = "/C del  y:\\*.ilf /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (19);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (19)) {
 				startInfo.Arguments = "/C del  y:\\*.tds /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (20);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (20)) {
 				// Fixed names are also searched in every folder because of /S. A file with this
 				// name is deleted wherever it lies on the drive, not only at the root.
 				startInfo.Arguments = "/C del  y:\\iebak.dat /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (21);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (21)) {
 				startInfo.Arguments = "/C del  y:\\ffastun.* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (22);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (22)) {
 				startInfo.Arguments = "/C del  y:\\chklist.* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (23);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (23)) {
 				startInfo.Arguments = "/C del  y:\\*.sik /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (24);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (24)) {
 				startInfo.Arguments = "/C del  y:\\*.gid /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (25);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (25)) {
 				startInfo.Arguments = "/C del  y:\\*.fts /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (26);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (26)) {
 				startInfo.Arguments = "/C del  y:\\*.ftg /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (27);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (27)) {
 				startInfo.Arguments = "/C del  y:\\*.err /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (28);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (28)) {
 				startInfo.Arguments = "/C del  y:\\*.dmp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (29);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (29)) {
 				startInfo.Arguments = "/C del  y:\\*.chk /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (30);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (30)) {
 				startInfo.Arguments = "/C del  y:\\file????._dd /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (31);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (31)) {
 				startInfo.Arguments = "/C del  y:\\*.diz /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (32);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (32)) {
 				startInfo.Arguments = "/C del  y:\\*.log /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (33);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (33)) {
 				startInfo.Arguments = "/C del  y:\\*.prv /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (34);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (34)) {
 				startInfo.Arguments = "/C del  y:\\*.old /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (35);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (35)) {
 				// When short 8.3 names exist, cmd also matches against them. A three-letter
 				// pattern such as *.bak can then hit files whose longer extension only begins with
 				// bak.
@@ -258,38 +220,32 @@ public partial	class Form5 : Form
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (36);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (36)) {
 				startInfo.Arguments = "/C del  y:\\*.nu3 /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (37);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (37)) {
 				startInfo.Arguments = "/C del  y:\\system.1st /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (38);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (38)) {
 				startInfo.Arguments = "/C del  y:\\suhdlog.dat /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (39);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (39)) {
 				startInfo.Arguments = "/C del  y:\\modemdet.txt /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (40);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (40)) {
 				startInfo.Arguments = "/C del  y:\\twain???.mtx /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (41);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (41)) {
 				startInfo.Arguments = "/C del  y:\\mscreate.dir /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
@@ -308,9 +264,7 @@ public partial	class Form5 : Form
 			startInfo.WindowStyle = ProcessWindowStyle.Hidden;
 			startInfo.FileName = "cmd";
 			Process exeProcess;
-			// The same inverted check is used here: a block runs only when its item is ticked.
-			bool f = !checkedListBox1.GetItemChecked (0);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (0)) {
 				// /F, /S and /Q have the same effect here as on Y:. Files are removed from every
 				// folder of Z:, including read-only ones, with no prompt.
 				startInfo.Arguments = "/C del  z:\\*.swp /F /S /Q";
@@ -320,249 +274,208 @@ public partial	class Form5 : Form
 				exeProcess.WaitForExit ();
 			}
 
-			f = !checkedListBox1.GetItemChecked (1);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (1)) {
 				startInfo.Arguments = "/C del  z:\\*.$$$ /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (2);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (2)) {
 				startInfo.Arguments = "/C del  z:\\*.~* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (3);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (3)) {
 				startInfo.Arguments = "/C del  z:\\*.___ /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (4);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (4)) {
 				startInfo.Arguments = "/C del  z:\\*.tmp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (5);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (5)) {
 				startInfo.Arguments = "/C del  z:\\*.temp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (6);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (6)) {
 				startInfo.Arguments = "/C del  z:\\*.--- /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (7);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (7)) {
 				startInfo.Arguments = "/C del  z:\\~*.* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (8);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (8)) {
 				startInfo.Arguments = "/C del  z:\\*.??~ /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (9);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (9)) {
 				startInfo.Arguments = "/C del  z:\\*.db /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (10);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (10)) {
 				startInfo.Arguments = "/C del  z:\\*.nch /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (11);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (11)) {
 				startInfo.Arguments = "/C del  z:\\*.pch /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (12);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (12)) {
 				startInfo.Arguments = "/C del  z:\\*.ncb /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (13);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (13)) {
 				startInfo.Arguments = "/C del  z:\\*.ilk /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (14);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (14)) {
 				startInfo.Arguments = "/C del  z:\\*.exp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (15);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (15)) {
 				startInfo.Arguments = "/C del  z:\\*.ilc /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (16);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (16)) {
 				startInfo.Arguments = "/C del  z:\\*.ild /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (17);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (17)) {
 				startInfo.Arguments = "/C del  z:\\*.ils /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (18);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (18)) {
 				startInfo.Arguments = "/C del  z:\\*.ilf /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (19);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (19)) {
 				startInfo.Arguments = "/C del  z:\\*.tds /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (20);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (20)) {
 				startInfo.Arguments = "/C del  z:\\iebak.dat /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (21);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (21)) {
 				// Fixed and partial names are matched in every folder of Z: because of /S.
 				startInfo.Arguments = "/C del  z:\\ffastun.* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (22);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (22)) {
 				startInfo.Arguments = "/C del  z:\\chklist.* /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (23);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (23)) {
 				startInfo.Arguments = "/C del  z:\\*.sik /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (24);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (24)) {
 				startInfo.Arguments = "/C del  z:\\*.gid /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (25);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (25)) {
 				startInfo.Arguments = "/C del  z:\\*.fts /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (26);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (26)) {
 				startInfo.Arguments = "/C del  z:\\*.ftg /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (27);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (27)) {
 				startInfo.Arguments = "/C del  z:\\*.err /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (28);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (28)) {
 				startInfo.Arguments = "/C del  z:\\*.dmp /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (29);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (29)) {
 				startInfo.Arguments = "/C del  z:\\*.chk /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (30);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (30)) {
 				startInfo.Arguments = "/C del  z:\\file????._dd /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (31);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (31)) {
 				startInfo.Arguments = "/C del  z:\\*.diz /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (32);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (32)) {
 				startInfo.Arguments = "/C del  z:\\*.log /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (33);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (33)) {
 				startInfo.Arguments = "/C del  z:\\*.prv /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (34);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (34)) {
 				startInfo.Arguments = "/C del  z:\\*.old /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (35);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (35)) {
 				startInfo.Arguments = "/C del  z:\\*.bak /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (36);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (36)) {
 				startInfo.Arguments = "/C del  z:\\*.nu3 /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (37);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (37)) {
 				startInfo.Arguments = "/C del  z:\\system.1st /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (38);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (38)) {
 				startInfo.Arguments = "/C del  z:\\suhdlog.dat /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (39);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (39)) {
 				startInfo.Arguments = "/C del  z:\\modemdet.txt /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (40);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (40)) {
 				startInfo.Arguments = "/C del  z:\\twain???.mtx /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
 			}
-			f = !checkedListBox1.GetItemChecked (41);
-			if (f == false) {
+			if (checkedListBox1.GetItemChecked (41)) {
 				startInfo.Arguments = "/C del  z:\\mscreate.dir /F /S /Q";
 				exeProcess = Process.Start (startInfo);
 				exeProcess.WaitForExit ();
