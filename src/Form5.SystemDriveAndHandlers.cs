@@ -444,8 +444,9 @@ namespace sboostui
         {
             CheckedListBox.CheckedItemCollection checkedPatterns =this.checkedListBox1.CheckedItems;
             CheckedListBox.CheckedItemCollection checkedDrives =this.checkedListBox2.CheckedItems;
-            // Checked drives are appended to listBox1 and never cleared. Each click therefore adds
-            // the drives again, and a repeated drive is processed once per copy.
+            // listBox1 is refilled with the drives checked now, so a drive unticked after a refused
+            // clean is not cleaned.
+            listBox1.Items.Clear();
             for (int i = 0; i < checkedDrives.Count; i++)
             {
                 listBox1.Items.Add(checkedDrives[i]); 

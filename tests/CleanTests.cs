@@ -54,7 +54,7 @@ namespace sboostui.Tests
         [Fact]
         public void CleanWithUntouchedPatternListOnlyAsksForAPattern()
         {
-            string drives = Drives("c");
+            string drives = Drives("c", "d");
             Touch(Path.Combine(drives, "c"), "a.tmp");
             Environment.SetEnvironmentVariable("CMD_DRIVES", drives);
             // Ticked by code, not by the user: the list counts as untouched.
@@ -67,12 +67,25 @@ namespace sboostui.Tests
             Assert.True(cleaner.Visible);
             Assert.Empty(Forms.Open<Form1>());
 
-            // The same with the drive picker opened: the cleaner stays in view.
+            // The same with the drive picker opened and D: ticked: the cleaner stays in view.
+            Touch(Path.Combine(drives, "d"), "a.tmp");
+            CheckedListBox driveList = Forms.Find<CheckedListBox>(cleaner, "checkedListBox2");
+            driveList.Items.Clear();
+            driveList.Items.Add("D:\\");
             Forms.Find<Button>(cleaner, "button2").PerformClick();
+            Forms.Tick(driveList, 0);
             shown = Forms.MessagesDuring(() => Forms.Find<Button>(cleaner, "button1").PerformClick());
 
             Assert.Equal(new[] { "sBoost|Select Extention You Whant To Delete!" }, shown);
             Assert.True(cleaner.Visible);
+
+            // D: unticked after the refusal is left alone by the clean that follows.
+            Forms.Tick(driveList, 0, false);
+            Forms.Tick(Forms.Find<CheckedListBox>(cleaner, "checkedListBox1"), 4);
+            shown = Forms.MessagesDuring(() => Forms.Find<Button>(cleaner, "button1").PerformClick());
+
+            Assert.Equal(new[] { "sBoost|Your Junk Cleaned Successfully!" }, shown);
+            Assert.Equal(new[] { "d/a.tmp" }, Left(drives));
         }
 
         [Fact]
